@@ -25,6 +25,7 @@ using CutOutType = GeneratedEnums.CutOutType.CutOutType;
 using SelectionFillOptions = GeneratedEnums.SelectionFillOptions.SelectionFillOptions;
 using SelectionFillPresets = GeneratedEnums.SelectionFillPresets.SelectionFillPresets;
 using ToolMode = GeneratedEnums.ToolMode.ToolMode;
+using IPaintPropertiesInterop = EditorDotNet.IPaintPropertiesInterop;
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 
