@@ -126,7 +126,7 @@ unsafe partial class Module1
 			// This is the address of the index-th slot in the pointer block. The slot is
 			// dereferenced only once to get the element, and each element is converted in its
 			// native order, so list order matches native order.
-			item = *(global::GeneratedClasses.CInteropRecentFile***)((IntPtr)recentFiles + 4) + index;
+			item = (global::GeneratedClasses.CInteropRecentFile**)*(uint*)((IntPtr)recentFiles + 4) + index;
 			recentFileList.Add(ddc(*item));
 			index = index + 1;
 			// The count is read again after each element, so the loop stops at the current count
@@ -167,7 +167,7 @@ unsafe partial class Module1
 				break;
 			}
 			global::GeneratedClasses.CUndoStackEntry** item;
-			item = *(global::GeneratedClasses.CUndoStackEntry***)((IntPtr)stack + 4) + index;
+			item = (global::GeneratedClasses.CUndoStackEntry**)*(uint*)((IntPtr)stack + 4) + index;
 			undoEntries.Add(ddc(*item));
 			index = index + 1;
 			count = *(int*)((IntPtr)stack + 8);
@@ -334,7 +334,7 @@ unsafe partial class Module1
 				break;
 			}
 			global::GeneratedClasses.CInteropQuickEffect** item;
-			item = *(global::GeneratedClasses.CInteropQuickEffect***)((IntPtr)quickEffectsGallery + 4) + index;
+			item = (global::GeneratedClasses.CInteropQuickEffect**)*(uint*)((IntPtr)quickEffectsGallery + 4) + index;
 			quickEffects.Add(ddc(*item));
 			index = index + 1;
 			count = *(int*)((IntPtr)quickEffectsGallery + 8);

@@ -471,13 +471,13 @@ internal partial class Module1 {
             while (nWritten > 0)
             {
                 // Each chunk is capped at 536870911 elements so that the byte count (elements
-                // times 4) still fits in a uint. For example, 600000000 pointers go out as one
+                // times 8) still fits in a uint. For example, 600000000 pointers go out as one
                 // chunk of 536870911 and a second of 63129089.
                 uint dwToWrite = (nWritten >= 536870911u) ? 536870911u : nWritten;
-                eoz(ar, pElements, dwToWrite * 4);
+                eoz(ar, pElements, dwToWrite * 8);
                 nWritten -= dwToWrite;
                 // pElements is a typed pointer, so adding dwToWrite moves it by that many
-                // elements, not bytes, matching the dwToWrite * 4 bytes just written.
+                // elements, not bytes, matching the dwToWrite * 8 bytes just written.
                 pElements += dwToWrite;
             }
         }
@@ -489,7 +489,7 @@ internal partial class Module1 {
                 uint dwToRead = (nRead >= 536870911u) ? 536870911u : nRead;
                 // A short read means the archive ended before nCount pointers arrived, so it is
                 // raised as an archive exception rather than leaving part of the array filled.
-                if (eoy(ar, pElements, dwToRead * 4) != (dwToRead * 4))
+                if (eoy(ar, pElements, dwToRead * 8) != (dwToRead * 8))
                 {
                     AfxThrowArchiveException(3, null);
                     return;

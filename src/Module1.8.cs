@@ -40,10 +40,9 @@ internal unsafe partial class Module1
                 // larger than the backing array throws through MFC instead of reading past it.
                 if (index < 0 || index >= source->Children.Data.Size)
                     AfxThrowInvalidArgException();
-                // Children are stored as an array of 4-byte pointers, so element index lives at
-                // Elements + index*4; this assumes a 32-bit build and would read the wrong slots
-                // if pointers were 8 bytes.
-                CUndoStackEntry** undoStackEntryPtr = index * 4 + source->Children.Data.Elements;
+                // Children are stored as an array of native-width pointers, so element index lives
+                // at Elements + index; the typed pointer steps by the pointer size (8 bytes here).
+                CUndoStackEntry** undoStackEntryPtr = index + source->Children.Data.Elements;
                 undoStackEntry.Children.Add(ddc(*undoStackEntryPtr));
             }
         }
@@ -85,7 +84,7 @@ internal unsafe partial class Module1
             {
                 if (index < 0 || index >= source->CalloutTranslationData.Data.Size)
                     AfxThrowInvalidArgException();
-                CCalloutTranslationData** calloutTranslationDataPtr = index * 4 + source->CalloutTranslationData.Data.Elements;
+                CCalloutTranslationData** calloutTranslationDataPtr = index + source->CalloutTranslationData.Data.Elements;
                 translationData.CalloutTranslationData.Add(ddc(*calloutTranslationDataPtr));
             }
         }
@@ -194,7 +193,7 @@ internal unsafe partial class Module1
             {
                 if (index < 0 || index >= source->Menu.Data.Size)
                     AfxThrowInvalidArgException();
-                CAccessoryMenuItem** accessoryMenuItemPtr = index * 4 + source->Menu.Data.Elements;
+                CAccessoryMenuItem** accessoryMenuItemPtr = index + source->Menu.Data.Elements;
                 accessoryVm.Menu.Add(ddc(*accessoryMenuItemPtr));
             }
         }
@@ -641,8 +640,8 @@ internal unsafe partial class Module1
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// Caption settings are converted in one direction only; no managed-to-native caption
-    /// conversion is present in this module.
+    /// Native caption settings to managed; ddb(EffectSettingsCaption) in Module1.Records.cs is the
+    /// managed-to-native direction.
     /// </summary>
     internal static unsafe EffectSettingsCaption ddc(CEffectSettingsCaption* source)
     {
@@ -803,7 +802,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Reads the native list with the same 4-byte pointer step and bounds check as the other
+    /// Reads the native list with the same pointer step and bounds check as the other
     /// collection conversions; a null element comes back as a null entry.
     /// </summary>
     internal static unsafe EffectSettingsColorReplacement ddc(CEffectSettingsColorReplacement* source)
@@ -820,7 +819,7 @@ internal unsafe partial class Module1
             {
                 if (index < 0 || index >= source->ColorReplacements.Data.Size)
                     AfxThrowInvalidArgException();
-                CEffectColorReplacement** replacementPtr = index * 4 + source->ColorReplacements.Data.Elements;
+                CEffectColorReplacement** replacementPtr = index + source->ColorReplacements.Data.Elements;
                 settingsColorReplacement.ColorReplacements.Add(ddc(*replacementPtr));
             }
         }

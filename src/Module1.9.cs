@@ -860,8 +860,8 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Writes or reads nCount 4-byte elements as raw bytes, choosing direction from the archive's
-    /// mode flag. Elements are copied bit for bit, so for pointer lists only the 4-byte pointer
-    /// values travel, not the objects they point to.
+    /// mode flag. Elements are copied bit for bit, so for pointer lists only the pointer values
+    /// travel, not the objects they point to.
     /// </summary>
     internal static void dhq(CArchive* ar, int* pElements, int nCount)
     {
@@ -921,9 +921,9 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                eoz(ar, p, chunk * 4u);
+                eoz(ar, p, chunk * 8u);
                 remaining = remaining - chunk;
-                p = p + chunk * 4u;
+                p = p + chunk * 8u;
             }
         }
         else
@@ -931,7 +931,7 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                uint bytes = chunk * 4u;
+                uint bytes = chunk * 8u;
                 if (eoy(ar, p, bytes) != bytes)
                 {
                     AfxThrowArchiveException(3, 0);
@@ -956,9 +956,9 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                eoz(ar, p, chunk * 4u);
+                eoz(ar, p, chunk * 8u);
                 remaining = remaining - chunk;
-                p = p + chunk * 4u;
+                p = p + chunk * 8u;
             }
         }
         else
@@ -966,7 +966,7 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                uint bytes = chunk * 4u;
+                uint bytes = chunk * 8u;
                 if (eoy(ar, p, bytes) != bytes)
                 {
                     AfxThrowArchiveException(3, 0);
@@ -991,9 +991,9 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                eoz(ar, p, chunk * 4u);
+                eoz(ar, p, chunk * 8u);
                 remaining = remaining - chunk;
-                p = p + chunk * 4u;
+                p = p + chunk * 8u;
             }
         }
         else
@@ -1001,7 +1001,7 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                uint bytes = chunk * 4u;
+                uint bytes = chunk * 8u;
                 if (eoy(ar, p, bytes) != bytes)
                 {
                     AfxThrowArchiveException(3, 0);
@@ -1026,9 +1026,9 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                eoz(ar, p, chunk * 4u);
+                eoz(ar, p, chunk * 8u);
                 remaining = remaining - chunk;
-                p = p + chunk * 4u;
+                p = p + chunk * 8u;
             }
         }
         else
@@ -1036,7 +1036,7 @@ internal unsafe partial class Module1
             while (remaining > 0u)
             {
                 uint chunk = remaining >= 536870911u ? 536870911u : remaining;
-                uint bytes = chunk * 4u;
+                uint bytes = chunk * 8u;
                 if (eoy(ar, p, bytes) != bytes)
                 {
                     AfxThrowArchiveException(3, 0);

@@ -1,0 +1,28 @@
+using System.Runtime.InteropServices;
+
+namespace EditorInterop
+{
+    namespace Option
+    {
+        /// <summary>The answer edd gives for the video overwrite prompt.</summary>
+        public enum Id
+        {
+            None,
+            Yes,
+            No,
+            Cancel
+        }
+    }
+
+    /// <summary>Native class behind edd; it has no data (eda, edb and ety only hand it back).</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct VideoMessageBox
+    {
+    }
+
+    /// <summary>Native class behind edh; it has no data (edf and edg only hand it back).</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct UnmanagedImageUtil
+    {
+    }
+}
