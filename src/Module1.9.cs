@@ -377,8 +377,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Only the native-to-managed direction exists for watermarks. The file path goes through the
-    /// string converter, and every numeric flag is read as a boolean.
+    /// Native watermark settings to managed; ddb(EffectSettingsWatermark) in Module1.Records.cs is the
+    /// other direction. The file path goes through the string converter, and every numeric flag is
+    /// read as a boolean.
     /// </summary>
     internal static SnagitCommonDotNet.EffectVms.EffectSettingsWatermark ddc(GeneratedClasses.CEffectSettingsWatermark* source)
     {
