@@ -132,13 +132,9 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Initializes the default application domain's native part. With no native initializers
-    /// (enc and end) ene is false and there is nothing to run.
+    /// (enc and end) there is nothing to run.
     /// </summary>
     internal static void eng()
     {
-        if (ene())
-        {
-            throw new NotImplementedException();
-        }
     }
 }
