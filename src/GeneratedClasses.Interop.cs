@@ -63,7 +63,7 @@ namespace GeneratedClasses
         internal static IPanelInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IPanelInteropVtbl*)Module1.@new((uint)sizeof(IPanelInteropVtbl));
+            var v = (IPanelInteropVtbl*)Module1.@new((uint)sizeof(IPanelInteropVtbl));
             v->GetPanelOrientation = &Module1.bxd;
             v->SetSize = &Module1.bxe;
             v->GetSize = &Module1.bxf;
@@ -72,6 +72,7 @@ namespace GeneratedClasses
             v->TranslateAccel = &Module1.bxi;
             v->TranslateChar = &Module1.bxj;
             v->OnMnemonic = &Module1.bxk;
+            instance = v;
             return v;
         }
     }
@@ -99,11 +100,12 @@ namespace GeneratedClasses
         internal static IToolsManagerInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IToolsManagerInteropVtbl*)Module1.@new((uint)sizeof(IToolsManagerInteropVtbl));
+            var v = (IToolsManagerInteropVtbl*)Module1.@new((uint)sizeof(IToolsManagerInteropVtbl));
             v->SyncCurrentToolProperties = &Module1.bxo;
             v->SetSelectedTool = &Module1.bxp;
             v->SaveToolsConfig = &Module1.bxq;
             v->SetCantSnapSelectionMsgState = &Module1.bxr;
+            instance = v;
             return v;
         }
     }
@@ -137,7 +139,7 @@ namespace GeneratedClasses
         internal static IBottomPanelInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IBottomPanelInteropVtbl*)Module1.@new((uint)sizeof(IBottomPanelInteropVtbl));
+            var v = (IBottomPanelInteropVtbl*)Module1.@new((uint)sizeof(IBottomPanelInteropVtbl));
             v->GetPanelOrientation = &Module1.bxx;
             v->SetSize = &Module1.bxy;
             v->GetSize = &Module1.bxz;
@@ -148,6 +150,7 @@ namespace GeneratedClasses
             v->OnMnemonic = &Module1.bye;
             v->ShowTrayOnboardingPopup = &Module1.bxv;
             v->ShowEffectsOnboardingPopup = &Module1.bxw;
+            instance = v;
             return v;
         }
     }
@@ -176,12 +179,13 @@ namespace GeneratedClasses
         internal static IZoomInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IZoomInteropVtbl*)Module1.@new((uint)sizeof(IZoomInteropVtbl));
+            var v = (IZoomInteropVtbl*)Module1.@new((uint)sizeof(IZoomInteropVtbl));
             v->SetZoomSliderIndex = &Module1.byi;
             v->SetZoomSliderValue = &Module1.byj;
             v->SetZoomLevels = &Module1.byk;
             v->SetZoomModeSnapToTicks = &Module1.byl;
             v->SetShrinkToFit = &Module1.bym;
+            instance = v;
             return v;
         }
     }
@@ -226,7 +230,7 @@ namespace GeneratedClasses
         internal static IVideoPlaybackInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IVideoPlaybackInteropVtbl*)Module1.@new((uint)sizeof(IVideoPlaybackInteropVtbl));
+            var v = (IVideoPlaybackInteropVtbl*)Module1.@new((uint)sizeof(IVideoPlaybackInteropVtbl));
             v->CreateControls = &Module1.byq;
             v->SetVideoPlaybackController = &Module1.byr;
             v->GetWidth = &Module1.bys;
@@ -248,6 +252,7 @@ namespace GeneratedClasses
             v->SetFramesPerSecond = &Module1.bzj;
             v->ShowVideoRotateDialog = &Module1.bzk;
             v->SetIsAnimatedGif = &Module1.bzl;
+            instance = v;
             return v;
         }
     }
@@ -272,8 +277,9 @@ namespace GeneratedClasses
         internal static IEditorShareManagerInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IEditorShareManagerInteropVtbl*)Module1.@new((uint)sizeof(IEditorShareManagerInteropVtbl));
+            var v = (IEditorShareManagerInteropVtbl*)Module1.@new((uint)sizeof(IEditorShareManagerInteropVtbl));
             v->ShowSelectProgramOutputDialog = &Module1.bzp;
+            instance = v;
             return v;
         }
     }
@@ -298,8 +304,9 @@ namespace GeneratedClasses
         internal static ICropFloatyVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ICropFloatyVtbl*)Module1.@new((uint)sizeof(ICropFloatyVtbl));
+            var v = (ICropFloatyVtbl*)Module1.@new((uint)sizeof(ICropFloatyVtbl));
             v->Show = &Module1.bzt;
+            instance = v;
             return v;
         }
     }
@@ -386,7 +393,7 @@ namespace GeneratedClasses
         internal static IPaintPropertiesInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IPaintPropertiesInteropVtbl*)Module1.@new((uint)sizeof(IPaintPropertiesInteropVtbl));
+            var v = (IPaintPropertiesInteropVtbl*)Module1.@new((uint)sizeof(IPaintPropertiesInteropVtbl));
             v->SetToolMode = &Module1.bzx;
             v->SetThumbnail = &Module1.bzy;
             v->SetSelectionToolShape = &Module1.bzz;
@@ -450,6 +457,7 @@ namespace GeneratedClasses
             v->SetSelectionFillPreset = &Module1.ccf;
             v->SetSelectionExemplarDetail = &Module1.ccg;
             v->SetSelectionExemplarQuality = &Module1.cch;
+            instance = v;
             return v;
         }
     }
@@ -542,7 +550,7 @@ namespace GeneratedClasses
         internal static IPaintControlPropertiesInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IPaintControlPropertiesInteropVtbl*)Module1.@new((uint)sizeof(IPaintControlPropertiesInteropVtbl));
+            var v = (IPaintControlPropertiesInteropVtbl*)Module1.@new((uint)sizeof(IPaintControlPropertiesInteropVtbl));
             v->SetToolMode = &Module1.ccr;
             v->SetThumbnail = &Module1.ccs;
             v->SetSelectionToolShape = &Module1.PaintControlSetSelectionToolShape;
@@ -612,6 +620,7 @@ namespace GeneratedClasses
             v->CanCreateQuickstyle = &Module1.cco;
             v->SyncPaintControlWithCurrentGlobalProps = &Module1.ccp;
             v->InteropUpdateInProgress = &Module1.ccq;
+            instance = v;
             return v;
         }
     }
@@ -639,11 +648,12 @@ namespace GeneratedClasses
         internal static ITextFloatyVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ITextFloatyVtbl*)Module1.@new((uint)sizeof(ITextFloatyVtbl));
+            var v = (ITextFloatyVtbl*)Module1.@new((uint)sizeof(ITextFloatyVtbl));
             v->Show = &Module1.TextFloatyShow;
             v->SetFloatyPlacementRect = &Module1.TextFloatySetFloatyPlacementRect;
             v->IsFloatyOpen = &Module1.TextFloatyIsFloatyOpen;
             v->FloatyOpenOrRecentlyClosed = &Module1.TextFloatyFloatyOpenOrRecentlyClosed;
+            instance = v;
             return v;
         }
     }
@@ -669,8 +679,9 @@ namespace GeneratedClasses
         internal static IInteropContextMenuVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IInteropContextMenuVtbl*)Module1.@new((uint)sizeof(IInteropContextMenuVtbl));
+            var v = (IInteropContextMenuVtbl*)Module1.@new((uint)sizeof(IInteropContextMenuVtbl));
             v->Show = &Module1.ContextMenuShow;
+            instance = v;
             return v;
         }
     }
@@ -760,7 +771,7 @@ namespace GeneratedClasses
         internal static IQuickstylesPaintPropertiesVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IQuickstylesPaintPropertiesVtbl*)Module1.@new((uint)sizeof(IQuickstylesPaintPropertiesVtbl));
+            var v = (IQuickstylesPaintPropertiesVtbl*)Module1.@new((uint)sizeof(IQuickstylesPaintPropertiesVtbl));
             v->SetToolMode = &Module1.QuickstylesSetToolMode;
             v->SetThumbnail = &Module1.QuickstylesSetThumbnail;
             v->SetSelectionToolShape = &Module1.QuickstylesSetSelectionToolShape;
@@ -826,6 +837,7 @@ namespace GeneratedClasses
             v->SetSelectionExemplarQuality = &Module1.CQuickstylesPaintProperties_SetSelectionExemplarQuality;
             v->AddToQuickstyles = &Module1.QuickstylesAddToQuickstyles;
             v->AddToStampGroup = &Module1.QuickstylesAddToStampGroup;
+            instance = v;
             return v;
         }
     }
@@ -852,9 +864,10 @@ namespace GeneratedClasses
         internal static IInteropToolGalleryManagerVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IInteropToolGalleryManagerVtbl*)Module1.@new((uint)sizeof(IInteropToolGalleryManagerVtbl));
+            var v = (IInteropToolGalleryManagerVtbl*)Module1.@new((uint)sizeof(IInteropToolGalleryManagerVtbl));
             v->SaveQuickstyles = &Module1.CInteropToolGalleryManager_SaveQuickstyles;
             v->AddStampCategory = &Module1.CInteropToolGalleryManager_AddStampCategory;
+            instance = v;
             return v;
         }
     }
@@ -881,9 +894,10 @@ namespace GeneratedClasses
         internal static IThemeManagerInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IThemeManagerInteropVtbl*)Module1.@new((uint)sizeof(IThemeManagerInteropVtbl));
+            var v = (IThemeManagerInteropVtbl*)Module1.@new((uint)sizeof(IThemeManagerInteropVtbl));
             v->IsCustomToolTheme = &Module1.CThemeManagerInterop_IsCustomToolTheme;
             v->ImportToolTheme = &Module1.CThemeManagerInterop_ImportToolTheme;
+            instance = v;
             return v;
         }
     }
@@ -910,9 +924,10 @@ namespace GeneratedClasses
         internal static ITaggingInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ITaggingInteropVtbl*)Module1.@new((uint)sizeof(ITaggingInteropVtbl));
+            var v = (ITaggingInteropVtbl*)Module1.@new((uint)sizeof(ITaggingInteropVtbl));
             v->UpdateTags = &Module1.CTaggingInterop_UpdateTags;
             v->UpdateAllTags = &Module1.CTaggingInterop_UpdateAllTags;
+            instance = v;
             return v;
         }
     }
@@ -938,8 +953,9 @@ namespace GeneratedClasses
         internal static INewImageDialogVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (INewImageDialogVtbl*)Module1.@new((uint)sizeof(INewImageDialogVtbl));
+            var v = (INewImageDialogVtbl*)Module1.@new((uint)sizeof(INewImageDialogVtbl));
             v->Show = &Module1.CNewImageDialog_Show;
+            instance = v;
             return v;
         }
     }
@@ -966,9 +982,10 @@ namespace GeneratedClasses
         internal static IDetailsViewVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IDetailsViewVtbl*)Module1.@new((uint)sizeof(IDetailsViewVtbl));
+            var v = (IDetailsViewVtbl*)Module1.@new((uint)sizeof(IDetailsViewVtbl));
             v->UpdateDetails = &Module1.CDetailsView_UpdateDetails;
             v->ShowCurrentDocumentDetails = &Module1.CDetailsView_ShowCurrentDocumentDetails;
+            instance = v;
             return v;
         }
     }
@@ -994,8 +1011,9 @@ namespace GeneratedClasses
         internal static IEditorOptionsInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IEditorOptionsInteropVtbl*)Module1.@new((uint)sizeof(IEditorOptionsInteropVtbl));
+            var v = (IEditorOptionsInteropVtbl*)Module1.@new((uint)sizeof(IEditorOptionsInteropVtbl));
             v->SetEditorOptions = &Module1.CEditorOptionsInterop_SetEditorOptions;
+            instance = v;
             return v;
         }
     }
@@ -1028,7 +1046,7 @@ namespace GeneratedClasses
         internal static ISidePanelInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ISidePanelInteropVtbl*)Module1.@new((uint)sizeof(ISidePanelInteropVtbl));
+            var v = (ISidePanelInteropVtbl*)Module1.@new((uint)sizeof(ISidePanelInteropVtbl));
             v->GetPanelOrientation = &Module1.CSidePanelInterop_GetPanelOrientation;
             v->SetSize = &Module1.CSidePanelInterop_SetSize;
             v->GetSize = &Module1.CSidePanelInterop_GetSize;
@@ -1037,6 +1055,7 @@ namespace GeneratedClasses
             v->TranslateAccel = &Module1.CSidePanelInterop_TranslateAccel;
             v->TranslateChar = &Module1.CSidePanelInterop_TranslateChar;
             v->OnMnemonic = &Module1.CSidePanelInterop_OnMnemonic;
+            instance = v;
             return v;
         }
     }
@@ -1071,7 +1090,7 @@ namespace GeneratedClasses
         internal static IWindowCommandManagerInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IWindowCommandManagerInteropVtbl*)Module1.@new((uint)sizeof(IWindowCommandManagerInteropVtbl));
+            var v = (IWindowCommandManagerInteropVtbl*)Module1.@new((uint)sizeof(IWindowCommandManagerInteropVtbl));
             v->EditCutEnabled = &Module1.CWindowCommandManagerInterop_EditCutEnabled;
             v->EditCopyEnabled = &Module1.CWindowCommandManagerInterop_EditCopyEnabled;
             v->EditPasteEnabled = &Module1.CWindowCommandManagerInterop_EditPasteEnabled;
@@ -1082,6 +1101,7 @@ namespace GeneratedClasses
             v->OnEditPaste = &Module1.CWindowCommandManagerInterop_OnEditPaste;
             v->OnEditUndo = &Module1.CWindowCommandManagerInterop_OnEditUndo;
             v->OnEditRedo = &Module1.CWindowCommandManagerInterop_OnEditRedo;
+            instance = v;
             return v;
         }
     }
@@ -1178,7 +1198,7 @@ namespace GeneratedClasses
         internal static IEditorStateManagerInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IEditorStateManagerInteropVtbl*)Module1.@new((uint)sizeof(IEditorStateManagerInteropVtbl));
+            var v = (IEditorStateManagerInteropVtbl*)Module1.@new((uint)sizeof(IEditorStateManagerInteropVtbl));
             v->SaveState = &Module1.CEditorStateManagerInterop_SaveState;
             v->ShowUploadInProgressDialog = &Module1.CEditorStateManagerInterop_ShowUploadInProgressDialog;
             v->SetIsWebAssemblyCaptureActive = &Module1.CEditorStateManagerInterop_SetIsWebAssemblyCaptureActive;
@@ -1251,6 +1271,7 @@ namespace GeneratedClasses
             v->SetSelectedFileIsModified = &Module1.EditorStateManagerSetSelectedFileIsModified;
             v->GetParentHandle = &Module1.EditorStateManagerGetParentHandle;
             v->SetParentHandle = &Module1.EditorStateManagerSetParentHandle;
+            instance = v;
             return v;
         }
     }
@@ -1276,8 +1297,9 @@ namespace GeneratedClasses
         internal static ITranslationInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ITranslationInteropVtbl*)Module1.@new((uint)sizeof(ITranslationInteropVtbl));
+            var v = (ITranslationInteropVtbl*)Module1.@new((uint)sizeof(ITranslationInteropVtbl));
             v->DisplayLanguageSelectionDialog = &Module1.TranslationDisplayLanguageSelectionDialog;
+            instance = v;
             return v;
         }
     }
@@ -1306,11 +1328,12 @@ namespace GeneratedClasses
         internal static IEditorMenuInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IEditorMenuInteropVtbl*)Module1.@new((uint)sizeof(IEditorMenuInteropVtbl));
+            var v = (IEditorMenuInteropVtbl*)Module1.@new((uint)sizeof(IEditorMenuInteropVtbl));
             v->SetRecentFiles = &Module1.EditorMenuSetRecentFiles;
             v->ShowCustomBackgroundColorDialog = &Module1.EditorMenuShowCustomBackgroundColorDialog;
             v->ShouldUpdateUndoStack = &Module1.EditorMenuShouldUpdateUndoStack;
             v->UpdateUndoStack = &Module1.EditorMenuUpdateUndoStack;
+            instance = v;
             return v;
         }
     }
@@ -1351,7 +1374,7 @@ namespace GeneratedClasses
         internal static ITopPanelInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ITopPanelInteropVtbl*)Module1.@new((uint)sizeof(ITopPanelInteropVtbl));
+            var v = (ITopPanelInteropVtbl*)Module1.@new((uint)sizeof(ITopPanelInteropVtbl));
             v->GetPanelOrientation = &Module1.TopPanelGetPanelOrientation;
             v->SetSize = &Module1.TopPanelSetSize;
             v->GetSize = &Module1.TopPanelGetSize;
@@ -1368,6 +1391,7 @@ namespace GeneratedClasses
             v->RegistrationChanged = &Module1.TopPanelRegistrationChanged;
             v->UpdateOnboardingCheckedStates = &Module1.TopPanelUpdateOnboardingCheckedStates;
             v->DrawObjectCreated = &Module1.TopPanelDrawObjectCreated;
+            instance = v;
             return v;
         }
     }
@@ -1397,12 +1421,13 @@ namespace GeneratedClasses
         internal static IEffectsInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IEffectsInteropVtbl*)Module1.@new((uint)sizeof(IEffectsInteropVtbl));
+            var v = (IEffectsInteropVtbl*)Module1.@new((uint)sizeof(IEffectsInteropVtbl));
             v->LoadQuickEffectsGallery = &Module1.EffectsLoadQuickEffectsGallery;
             v->SetColorReplacementProps = &Module1.EffectsSetColorReplacementProps;
             v->SetSpotlightMagnifyProps = &Module1.EffectsSetSpotlightMagnifyProps;
             v->SetWatermarkFilePath = &Module1.EffectsSetWatermarkFilePath;
             v->SetWatermarkProps = &Module1.EffectsSetWatermarkProps;
+            instance = v;
             return v;
         }
     }
@@ -1429,9 +1454,10 @@ namespace GeneratedClasses
         internal static IEditorProgressBarVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IEditorProgressBarVtbl*)Module1.@new((uint)sizeof(IEditorProgressBarVtbl));
+            var v = (IEditorProgressBarVtbl*)Module1.@new((uint)sizeof(IEditorProgressBarVtbl));
             v->Show = &Module1.ProgressBarShow;
             v->UpdateProgressPercent = &Module1.ProgressBarUpdateProgressPercent;
+            instance = v;
             return v;
         }
     }
@@ -1459,10 +1485,11 @@ namespace GeneratedClasses
         internal static IDocumentSizeInteropVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IDocumentSizeInteropVtbl*)Module1.@new((uint)sizeof(IDocumentSizeInteropVtbl));
+            var v = (IDocumentSizeInteropVtbl*)Module1.@new((uint)sizeof(IDocumentSizeInteropVtbl));
             v->HideDimensions = &Module1.DocumentSizeHideDimensions;
             v->SetDocDimensions = &Module1.DocumentSizeSetDocDimensions;
             v->UpdateSizeParameters = &Module1.DocumentSizeUpdateSizeParameters;
+            instance = v;
             return v;
         }
     }
@@ -1489,9 +1516,10 @@ namespace GeneratedClasses
         internal static IDeleteFileDialogVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (IDeleteFileDialogVtbl*)Module1.@new((uint)sizeof(IDeleteFileDialogVtbl));
+            var v = (IDeleteFileDialogVtbl*)Module1.@new((uint)sizeof(IDeleteFileDialogVtbl));
             v->ShowDeleteDialog = &Module1.DeleteFileDialogShowDeleteDialog;
             v->DoNotPromptAgain = &Module1.DeleteFileDialogDoNotPromptAgain;
+            instance = v;
             return v;
         }
     }
@@ -1517,8 +1545,9 @@ namespace GeneratedClasses
         internal static ICreateGifDialogVtbl* Get()
         {
             if (instance != null) return instance;
-            var v = instance = (ICreateGifDialogVtbl*)Module1.@new((uint)sizeof(ICreateGifDialogVtbl));
+            var v = (ICreateGifDialogVtbl*)Module1.@new((uint)sizeof(ICreateGifDialogVtbl));
             v->Show = &Module1.CreateGifDialogShow;
+            instance = v;
             return v;
         }
     }

@@ -861,8 +861,8 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Writes or reads nCount 4-byte elements as raw bytes, choosing direction from the archive's
-    /// mode flag. Elements are copied bit for bit, so for pointer lists only the pointer values
-    /// travel, not the objects they point to.
+    /// mode flag. Elements are copied bit for bit, so for pointer lists only the 4-byte pointer
+    /// values travel, not the objects they point to.
     /// </summary>
     internal static void dhq(CArchive* ar, int* pElements, int nCount)
     {

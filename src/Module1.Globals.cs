@@ -51,6 +51,37 @@ internal unsafe partial class Module1
     /// <summary>The ATL object that releases managed class factories at exit; eic constructs it.</summary>
     internal static ATL.CAtlReleaseManagedClassFactories* AtlReleaseManagedClassFactories = eic((ATL.CAtlReleaseManagedClassFactories*)@new(1u));
 
+    /// <summary>
+    /// Constructing the statics registers their at-exit handlers, as the module's C++ initializers
+    /// do; the handlers run in reverse order at exit.
+    /// </summary>
+    static Module1()
+    {
+        dhw();
+        dhy();
+        dia();
+        dic();
+        RegisterPanelInteropCleanup();
+        RegisterPanelControllerCleanup();
+        RegisterToolsManagerInteropCleanup();
+        RegisterToolsManagerControllerCleanup();
+        RegisterBottomPanelInteropCleanup();
+        RegisterBottomPanelControllerCleanup();
+        RegisterZoomInteropCleanup();
+        RegisterZoomControllerCleanup();
+        RegisterVideoPlaybackInteropCleanup();
+        RegisterVideoPlaybackControllerCleanup();
+        RegisterEditorShareManagerInteropCleanup();
+        RegisterEditorShareManagerControllerCleanup();
+        RegisterCropFloatyCleanup();
+        RegisterPaintPropertiesControllerCleanup();
+        RegisterPaintControlPropertiesInteropCleanup();
+        RegisterPaintControlPropertiesControllerCleanup();
+        RegisterTextPluginCleanup();
+        RegisterContextMenuInteropCleanup();
+        eie();
+    }
+
     // The at-exit handlers: each destroys its static (the callable is deleted once, through
     // Release*) and leaves it empty (Reset*).
     /// <summary>Registered by dhw.</summary>

@@ -37,8 +37,8 @@ public struct _variant_t
 }
 
 /// <summary>
-/// CRITICAL_SECTION (24 bytes). The stand-in keeps, as LockSemaphore, a 4-byte GCHandle of the
-/// object it locks with Monitor.
+/// CRITICAL_SECTION (24 bytes). The stand-in keeps, as LockSemaphore, a 4-byte GCHandle of its lock
+/// object; the module only initializes and deletes sections, it never enters one.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public struct _RTL_CRITICAL_SECTION

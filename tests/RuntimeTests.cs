@@ -94,7 +94,7 @@ public unsafe class RuntimeTests
     }
 
     [Test]
-    public void PointerListRoundTripsThroughDhf()
+    public void PointerListsRoundTripThroughDhfAndDcc()
     {
         // Three entries: with 4-byte element sizes only the first one and a half 8-byte
         // pointers would travel, so the third would come back null.
@@ -116,6 +116,22 @@ public unsafe class RuntimeTests
         Assert.AreNotEqual(list->m_pData4, loaded->m_pData4);
         for (int i = 0; i < names.Length; i++)
             Assert.AreEqual(names[i], Module1.bwt(&loaded->m_pData[i]->Name));
+
+        // The quick effects gallery goes through dcc and dcq, the other pointer-list serializer.
+        cq* gallery = New<cq>();
+        Module1.dck(gallery, names.Length, -1);
+        for (int i = 0; i < names.Length; i++)
+        {
+            CInteropQuickEffect* effect = New<CInteropQuickEffect>();
+            Module1.ClrToATLString(&effect->Id, names[i]);
+            *Module1.dca(gallery, i) = effect;
+        }
+        data = Save(ar => Module1.dcc(gallery, ar));
+        cq* loadedGallery = New<cq>();
+        Load(data, ar => Module1.dcc(loadedGallery, ar));
+        Assert.AreEqual(names.Length, loadedGallery->cq8);
+        for (int i = 0; i < names.Length; i++)
+            Assert.AreEqual(names[i], Module1.bwt(&(*Module1.dca(loadedGallery, i))->Id));
     }
 
     [Test]
