@@ -4,13 +4,13 @@ namespace EditorInterop
 {
     namespace Option
     {
-        /// <summary>The answer edd gives for the video overwrite prompt.</summary>
+        /// <summary>The answer edd gives for the video overwrite prompt; each is the bit that offers it in edd's choices.</summary>
         public enum Id
         {
-            None,
-            Yes,
-            No,
-            Cancel
+            None = 0,
+            Yes = 1,
+            No = 2,
+            Cancel = 4
         }
     }
 

@@ -46,6 +46,13 @@ public unsafe class PromptAndIconTests
     }
 
     [Test]
+    public void AnswerCancelComesBackAsTheCancelBitOfChoices()
+    {
+        VideoOverwriteMessage.NextResponse = Buttons.Cancel;
+        Assert.AreEqual(4, (int)Prompt(5));
+    }
+
+    [Test]
     public void WindowClosedWithoutAnswerGivesNone()
     {
         Assert.AreEqual(Id.None, Prompt(5));
