@@ -1,4 +1,4 @@
-// The interop classes that Create* (Module1.10) builds, their native interfaces and vtables, and the
+// The interop classes that Create* (Module1.CreateAndRegister.cs) builds, their native interfaces and vtables, and the
 // native controller interfaces the host implements.
 //
 // An interop object C* is its interface part I* (the 4-byte arena address of its vtable) at offset 0 and

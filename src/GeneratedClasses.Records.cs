@@ -199,7 +199,7 @@ namespace GeneratedClasses
         }
     }
 
-    // ---- Records read by offset-named fields (Module1.7) ----
+    // ---- Records read by offset-named fields (Module1.ListsAndConversions.cs) ----
 
     /// <summary>36 bytes: id 4, header 8, enabled 12, checked 13, children 16 (cim24 is their count).</summary>
     [StructLayout(LayoutKind.Explicit, Size = 36)]
@@ -292,7 +292,7 @@ namespace GeneratedClasses
         [FieldOffset(92)] public byte eo92;
     }
 
-    // ---- Records read by member name (Module1.8, Module1.9) ----
+    // ---- Records read by member name (Module1.RecordConversions.cs, Module1.EffectConversionsAndLists.cs) ----
 
     [StructLayout(LayoutKind.Explicit, Size = 12)]
     public struct CInteropRecentFile

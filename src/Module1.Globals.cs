@@ -22,7 +22,7 @@ internal unsafe partial class Module1
     internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
 
     // The std::function statics, each 40 bytes in the arena, empty until a callable is stored at
-    // offset 36; the names are those Module1.10 gives the types. A handler whose Register*Cleanup
+    // offset 36; the names are those Module1.CreateAndRegister.cs gives the types. A handler whose Register*Cleanup
     // names one of them (bottom panel, share manager, crop floaty, context menu interop) releases
     // that one; the others pair with the remaining statics in name order.
     internal static std.jf* InteropTargetFunction = (std.jf*)@new(40u);

@@ -6,7 +6,7 @@ using TechSmith.DependencyInjection.Dependency;
 
 internal partial class Module1
 {
-    // The constructors that Create* (Module1.10) runs on the raw memory: each stores its class's vtable at
+    // The constructors that Create* (Module1.CreateAndRegister.cs) runs on the raw memory: each stores its class's vtable at
     // offset 0 and constructs the gcroot at offset 4 around the managed component the container holds for
     // the interface the class's gcroot getter returns.
     internal static unsafe CPanelInterop* bxa(CPanelInterop* a)
@@ -184,7 +184,7 @@ internal partial class Module1
         return a;
     }
 
-    // The gcroot getters, shaped like cxt (Module1.6): the handle from the slot's first 4 bytes, its Target
+    // The gcroot getters, shaped like cxt (Module1.GcRootFunctions.cs): the handle from the slot's first 4 bytes, its Target
     // as the component's interface.
     [SecuritySafeCritical]
     internal static unsafe EditorDotNet.ITextFloaty cxo(ex* _this)
@@ -327,7 +327,7 @@ internal partial class Module1
         return (EditorDotNet.CreateGifDialog.ICreateGifDialog) (gcHandle.Target);
     }
 
-    // The getters Module1.3 calls with the interop object: its gcroot is 4 bytes in.
+    // The getters Module1.PaintControlAndQuickstylesThunks.cs calls with the interop object: its gcroot is 4 bytes in.
     internal static unsafe EditorDotNet.IPaintControlPropertiesInterop GetPaintControlProperties(CPaintControlPropertiesInterop* properties) { return cxt((ey*)((byte*)(properties) + 4)); }
     internal static unsafe EditorDotNet.IQuickstylesPaintProperties GetQuickstylesProperties(CQuickstylesPaintProperties* quickstyles) { return cxe((ev*)((byte*)(quickstyles) + 4)); }
     internal static unsafe EditorDotNet.ITextFloaty GetTextFloaty(CTextFloaty* floaty) { return cxo((ex*)((byte*)(floaty) + 4)); }

@@ -109,7 +109,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// What each std::function destructor does: the callable deletes itself through its vtable,
     /// freeing its memory unless it lives in the function's own storage. The address at 36 is left
-    /// as it is; the Reset* helpers of Module1.10 clear it.
+    /// as it is; the Reset* helpers of Module1.CreateAndRegister.cs clear it.
     /// </summary>
     static void DeleteCallable(void* self)
     {

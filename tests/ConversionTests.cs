@@ -1,5 +1,6 @@
-// The record and list conversions of Module1.7 to 1.9 (ddc: native to managed, ddb: managed to native), each
-// called as the thunks call it or driven through the interop vtable, over native records built in the arena.
+// The record and list conversions of Module1.ListsAndConversions.cs, Module1.RecordConversions.cs and
+// Module1.EffectConversionsAndLists.cs (ddc: native to managed, ddb: managed to native), each called as the
+// thunks call it or driven through the interop vtable, over native records built in the arena.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -68,7 +69,7 @@ public unsafe class ConversionTests
     static string Tree(InteropMenuItem m) =>
         m == null ? "null" : $"{m.Id} {m.Header} {m.Enabled} {m.Checked}(" + string.Join(",", m.Children.Select(Tree)) + ")";
 
-    // ---- Editor data (Module1.7, 1.8) ----
+    // ---- Editor data (ListsAndConversions, RecordConversions) ----
 
     [Test]
     public void MenuItemKeepsNestedChildrenAndNullChild()
@@ -251,7 +252,7 @@ public unsafe class ConversionTests
         CollectionAssert.IsEmpty(Module1.ddc(Entry("Solo")).Children);
     }
 
-    // ---- Effect settings (Module1.8, 1.9, Records) ----
+    // ---- Effect settings (RecordConversions, EffectConversionsAndLists, Records) ----
 
     /// <summary>Makes an object with a different value in every field and lists of three (objects: a null in the middle); of the flags only the hot-th is set.</summary>
     sealed class Filler
