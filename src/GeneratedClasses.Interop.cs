@@ -46,7 +46,7 @@ namespace GeneratedClasses
         public IPanelInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CPanelInterop: bxd...bxk.</summary>
+    /// <summary>Vtable of CPanelInterop: Panel*.</summary>
     public unsafe struct IPanelInteropVtbl
     {
         void* s0; public delegate*<CPanelInterop*, PanelOrientation> GetPanelOrientation { get => (delegate*<CPanelInterop*, PanelOrientation>)s0; set => s0 = value; }
@@ -64,14 +64,14 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IPanelInteropVtbl*)Module1.@new((uint)sizeof(IPanelInteropVtbl));
-            v->GetPanelOrientation = &Module1.bxd;
-            v->SetSize = &Module1.bxe;
-            v->GetSize = &Module1.bxf;
-            v->CreatePanelContainer = &Module1.bxg;
-            v->SetPanelController = &Module1.bxh;
-            v->TranslateAccel = &Module1.bxi;
-            v->TranslateChar = &Module1.bxj;
-            v->OnMnemonic = &Module1.bxk;
+            v->GetPanelOrientation = &Module1.PanelGetPanelOrientation;
+            v->SetSize = &Module1.PanelSetSize;
+            v->GetSize = &Module1.PanelGetSize;
+            v->CreatePanelContainer = &Module1.PanelCreatePanelContainer;
+            v->SetPanelController = &Module1.PanelSetPanelController;
+            v->TranslateAccel = &Module1.PanelTranslateAccel;
+            v->TranslateChar = &Module1.PanelTranslateChar;
+            v->OnMnemonic = &Module1.PanelOnMnemonic;
             instance = v;
             return v;
         }
@@ -87,7 +87,7 @@ namespace GeneratedClasses
         public IToolsManagerInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CToolsManagerInterop: bxo...bxr.</summary>
+    /// <summary>Vtable of CToolsManagerInterop: ToolsManager*.</summary>
     public unsafe struct IToolsManagerInteropVtbl
     {
         void* s0; public delegate*<CToolsManagerInterop*, void> SyncCurrentToolProperties { get => (delegate*<CToolsManagerInterop*, void>)s0; set => s0 = value; }
@@ -101,10 +101,10 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IToolsManagerInteropVtbl*)Module1.@new((uint)sizeof(IToolsManagerInteropVtbl));
-            v->SyncCurrentToolProperties = &Module1.bxo;
-            v->SetSelectedTool = &Module1.bxp;
-            v->SaveToolsConfig = &Module1.bxq;
-            v->SetCantSnapSelectionMsgState = &Module1.bxr;
+            v->SyncCurrentToolProperties = &Module1.ToolsManagerSyncCurrentToolProperties;
+            v->SetSelectedTool = &Module1.ToolsManagerSetSelectedTool;
+            v->SaveToolsConfig = &Module1.ToolsManagerSaveToolsConfig;
+            v->SetCantSnapSelectionMsgState = &Module1.ToolsManagerSetCantSnapSelectionMsgState;
             instance = v;
             return v;
         }
@@ -120,7 +120,7 @@ namespace GeneratedClasses
         public IBottomPanelInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CBottomPanelInterop: bxv...bye; the 8 slots of IPanelInterop first, in its order.</summary>
+    /// <summary>Vtable of CBottomPanelInterop: BottomPanel*; the 8 slots of IPanelInterop first, in its order.</summary>
     public unsafe struct IBottomPanelInteropVtbl
     {
         void* s0; public delegate*<CBottomPanelInterop*, PanelOrientation> GetPanelOrientation { get => (delegate*<CBottomPanelInterop*, PanelOrientation>)s0; set => s0 = value; }
@@ -140,16 +140,16 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IBottomPanelInteropVtbl*)Module1.@new((uint)sizeof(IBottomPanelInteropVtbl));
-            v->GetPanelOrientation = &Module1.bxx;
-            v->SetSize = &Module1.bxy;
-            v->GetSize = &Module1.bxz;
-            v->CreatePanelContainer = &Module1.bya;
-            v->SetPanelController = &Module1.byb;
-            v->TranslateAccel = &Module1.byc;
-            v->TranslateChar = &Module1.byd;
-            v->OnMnemonic = &Module1.bye;
-            v->ShowTrayOnboardingPopup = &Module1.bxv;
-            v->ShowEffectsOnboardingPopup = &Module1.bxw;
+            v->GetPanelOrientation = &Module1.BottomPanelGetPanelOrientation;
+            v->SetSize = &Module1.BottomPanelSetSize;
+            v->GetSize = &Module1.BottomPanelGetSize;
+            v->CreatePanelContainer = &Module1.BottomPanelCreatePanelContainer;
+            v->SetPanelController = &Module1.BottomPanelSetPanelController;
+            v->TranslateAccel = &Module1.BottomPanelTranslateAccel;
+            v->TranslateChar = &Module1.BottomPanelTranslateChar;
+            v->OnMnemonic = &Module1.BottomPanelOnMnemonic;
+            v->ShowTrayOnboardingPopup = &Module1.BottomPanelShowTrayOnboardingPopup;
+            v->ShowEffectsOnboardingPopup = &Module1.BottomPanelShowEffectsOnboardingPopup;
             instance = v;
             return v;
         }
@@ -165,7 +165,7 @@ namespace GeneratedClasses
         public IZoomInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CZoomInterop: byi...bym.</summary>
+    /// <summary>Vtable of CZoomInterop: Zoom*.</summary>
     public unsafe struct IZoomInteropVtbl
     {
         void* s0; public delegate*<CZoomInterop*, int, void> SetZoomSliderIndex { get => (delegate*<CZoomInterop*, int, void>)s0; set => s0 = value; }
@@ -180,11 +180,11 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IZoomInteropVtbl*)Module1.@new((uint)sizeof(IZoomInteropVtbl));
-            v->SetZoomSliderIndex = &Module1.byi;
-            v->SetZoomSliderValue = &Module1.byj;
-            v->SetZoomLevels = &Module1.byk;
-            v->SetZoomModeSnapToTicks = &Module1.byl;
-            v->SetShrinkToFit = &Module1.bym;
+            v->SetZoomSliderIndex = &Module1.ZoomSetZoomSliderIndex;
+            v->SetZoomSliderValue = &Module1.ZoomSetZoomSliderValue;
+            v->SetZoomLevels = &Module1.ZoomSetZoomLevels;
+            v->SetZoomModeSnapToTicks = &Module1.ZoomSetZoomModeSnapToTicks;
+            v->SetShrinkToFit = &Module1.ZoomSetShrinkToFit;
             instance = v;
             return v;
         }
@@ -200,7 +200,7 @@ namespace GeneratedClasses
         public IVideoPlaybackInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CVideoPlaybackInterop: byq...bzl.</summary>
+    /// <summary>Vtable of CVideoPlaybackInterop: VideoPlayback*.</summary>
     public unsafe struct IVideoPlaybackInteropVtbl
     {
         void* s0; public delegate*<CVideoPlaybackInterop*, void*, void> CreateControls { get => (delegate*<CVideoPlaybackInterop*, void*, void>)s0; set => s0 = value; }
@@ -231,27 +231,27 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IVideoPlaybackInteropVtbl*)Module1.@new((uint)sizeof(IVideoPlaybackInteropVtbl));
-            v->CreateControls = &Module1.byq;
-            v->SetVideoPlaybackController = &Module1.byr;
-            v->GetWidth = &Module1.bys;
-            v->GetHeight = &Module1.byt;
-            v->GetScrubberMin = &Module1.byu;
-            v->SetScrubberMin = &Module1.byv;
-            v->GetScrubberMax = &Module1.byw;
-            v->SetScrubberMax = &Module1.byx;
-            v->SetScrubberPosition = &Module1.byy;
-            v->SetCutMode = &Module1.bza;
-            v->SetFrameEpsilon = &Module1.bzb;
-            v->SetLeftFramePosition = &Module1.bzc;
-            v->SetRightFramePosition = &Module1.bzd;
-            v->SetTotalVideoTime = &Module1.bze;
-            v->SetCurrentVideoTime = &Module1.bzf;
-            v->SetPlayPauseState = &Module1.bzg;
-            v->SetBackgroundColor = &Module1.bzh;
-            v->SetVolumeControlVisible = &Module1.bzi;
-            v->SetFramesPerSecond = &Module1.bzj;
-            v->ShowVideoRotateDialog = &Module1.bzk;
-            v->SetIsAnimatedGif = &Module1.bzl;
+            v->CreateControls = &Module1.VideoPlaybackCreateControls;
+            v->SetVideoPlaybackController = &Module1.VideoPlaybackSetVideoPlaybackController;
+            v->GetWidth = &Module1.VideoPlaybackGetWidth;
+            v->GetHeight = &Module1.VideoPlaybackGetHeight;
+            v->GetScrubberMin = &Module1.VideoPlaybackGetScrubberMin;
+            v->SetScrubberMin = &Module1.VideoPlaybackSetScrubberMin;
+            v->GetScrubberMax = &Module1.VideoPlaybackGetScrubberMax;
+            v->SetScrubberMax = &Module1.VideoPlaybackSetScrubberMax;
+            v->SetScrubberPosition = &Module1.VideoPlaybackSetScrubberPosition;
+            v->SetCutMode = &Module1.VideoPlaybackSetCutMode;
+            v->SetFrameEpsilon = &Module1.VideoPlaybackSetFrameEpsilon;
+            v->SetLeftFramePosition = &Module1.VideoPlaybackSetLeftFramePosition;
+            v->SetRightFramePosition = &Module1.VideoPlaybackSetRightFramePosition;
+            v->SetTotalVideoTime = &Module1.VideoPlaybackSetTotalVideoTime;
+            v->SetCurrentVideoTime = &Module1.VideoPlaybackSetCurrentVideoTime;
+            v->SetPlayPauseState = &Module1.VideoPlaybackSetPlayPauseState;
+            v->SetBackgroundColor = &Module1.VideoPlaybackSetBackgroundColor;
+            v->SetVolumeControlVisible = &Module1.VideoPlaybackSetVolumeControlVisible;
+            v->SetFramesPerSecond = &Module1.VideoPlaybackSetFramesPerSecond;
+            v->ShowVideoRotateDialog = &Module1.VideoPlaybackShowVideoRotateDialog;
+            v->SetIsAnimatedGif = &Module1.VideoPlaybackSetIsAnimatedGif;
             instance = v;
             return v;
         }
@@ -267,7 +267,7 @@ namespace GeneratedClasses
         public IEditorShareManagerInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CEditorShareManagerInterop: bzp.</summary>
+    /// <summary>Vtable of CEditorShareManagerInterop: EditorShareManagerShowSelectProgramOutputDialog.</summary>
     public unsafe struct IEditorShareManagerInteropVtbl
     {
         void* s0; public delegate*<CEditorShareManagerInterop*, CProgramOutputSettings*> ShowSelectProgramOutputDialog { get => (delegate*<CEditorShareManagerInterop*, CProgramOutputSettings*>)s0; set => s0 = value; }
@@ -278,7 +278,7 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IEditorShareManagerInteropVtbl*)Module1.@new((uint)sizeof(IEditorShareManagerInteropVtbl));
-            v->ShowSelectProgramOutputDialog = &Module1.bzp;
+            v->ShowSelectProgramOutputDialog = &Module1.EditorShareManagerShowSelectProgramOutputDialog;
             instance = v;
             return v;
         }
@@ -294,7 +294,7 @@ namespace GeneratedClasses
         public ICropFloatyVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CCropFloaty: bzt.</summary>
+    /// <summary>Vtable of CCropFloaty: CropFloatyShow.</summary>
     public unsafe struct ICropFloatyVtbl
     {
         void* s0; public delegate*<CCropFloaty*, bool, int, int, void> Show { get => (delegate*<CCropFloaty*, bool, int, int, void>)s0; set => s0 = value; }
@@ -305,7 +305,7 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (ICropFloatyVtbl*)Module1.@new((uint)sizeof(ICropFloatyVtbl));
-            v->Show = &Module1.bzt;
+            v->Show = &Module1.CropFloatyShow;
             instance = v;
             return v;
         }
@@ -321,7 +321,7 @@ namespace GeneratedClasses
         public IPaintPropertiesInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CPaintPropertiesInterop: bzx...cch.</summary>
+    /// <summary>Vtable of CPaintPropertiesInterop: PaintProperties*.</summary>
     public unsafe struct IPaintPropertiesInteropVtbl
     {
         void* s0; public delegate*<CPaintPropertiesInterop*, ToolMode, void> SetToolMode { get => (delegate*<CPaintPropertiesInterop*, ToolMode, void>)s0; set => s0 = value; }
@@ -394,69 +394,69 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IPaintPropertiesInteropVtbl*)Module1.@new((uint)sizeof(IPaintPropertiesInteropVtbl));
-            v->SetToolMode = &Module1.bzx;
-            v->SetThumbnail = &Module1.bzy;
-            v->SetSelectionToolShape = &Module1.bzz;
-            v->SetOpacity = &Module1.caa;
-            v->SetStrokeWidth = &Module1.cab;
-            v->SetForegroundArgb = &Module1.cac;
-            v->SetForegroundRgb = &Module1.cad;
-            v->SetBackgroundArgb = &Module1.cae;
-            v->SetBackgroundRgb = &Module1.caf;
-            v->SetShadowArgb = &Module1.cag;
-            v->SetShadowRgb = &Module1.cah;
-            v->SetFontFamily = &Module1.cai;
-            v->SetFontSize = &Module1.caj;
-            v->SetToolPadding = &Module1.cak;
-            v->SetToolMaxPadding = &Module1.cal;
-            v->SetLineDash = &Module1.cam;
-            v->SetArrowDash = &Module1.can;
-            v->SetToolDropShadow = &Module1.cao;
-            v->SetLineType = &Module1.cap;
-            v->SetArrowType = &Module1.caq;
-            v->SetLineStartCap = &Module1.car;
-            v->SetLineEndCap = &Module1.cas;
-            v->SetArrowStyleStart = &Module1.cat;
-            v->SetArrowStyleEnd = &Module1.cau;
-            v->SetArrowStartCap = &Module1.cav;
-            v->SetArrowEndCap = &Module1.caw;
-            v->SetShapeShape = &Module1.cax;
-            v->SetCalloutShape = &Module1.cay;
-            v->SetStepStyle = &Module1.caz;
-            v->SetStepSequenceType = &Module1.cba;
-            v->SetStepValue = &Module1.cbb;
-            v->SetStepSize = &Module1.cbc;
-            v->SetSelectionBold = &Module1.cbd;
-            v->SetSelectionItalic = &Module1.cbe;
-            v->SetSelectionUnderline = &Module1.cbf;
-            v->SetSelectionRgb = &Module1.cbg;
-            v->SetTextOutlineRgb = &Module1.cbh;
-            v->SetTextOutlineWidth = &Module1.cbi;
-            v->SetPenShape = &Module1.cbj;
-            v->SetBlurType = &Module1.cbk;
-            v->SetBlurIntensity = &Module1.cbl;
-            v->SetToolTextHAlign = &Module1.cbm;
-            v->SetToolTextVAlign = &Module1.cbn;
-            v->SetShadowDirection = &Module1.cbo;
-            v->SetTolerance = &Module1.cbp;
-            v->SetAntialiasing = &Module1.cbq;
-            v->SetStampFile = &Module1.cbr;
-            v->SetArrowStartWidth = &Module1.cbs;
-            v->SetArrowEndWidth = &Module1.cbt;
-            v->SetCalloutGradient = &Module1.cbu;
-            v->SetCreateAsVector = &Module1.cbv;
-            v->SetShadowOpacity = &Module1.cbw;
-            v->SetShadowBlur = &Module1.cbx;
-            v->SetCutOutStyle = &Module1.cby;
-            v->SetMagnifyScale = &Module1.cbz;
-            v->SetSelectionMagicWandTolerance = &Module1.cca;
-            v->SetSelectionMagicLassoTolerance = &Module1.ccb;
-            v->SetGlobalColorSelection = &Module1.ccc;
-            v->SetIsLassoMode = &Module1.ccd;
-            v->SetSelectionFillType = &Module1.cce;
-            v->SetSelectionFillPreset = &Module1.ccf;
-            v->SetSelectionExemplarDetail = &Module1.ccg;
-            v->SetSelectionExemplarQuality = &Module1.cch;
+            v->SetToolMode = &Module1.PaintPropertiesSetToolMode;
+            v->SetThumbnail = &Module1.PaintPropertiesSetThumbnail;
+            v->SetSelectionToolShape = &Module1.PaintPropertiesSetSelectionToolShape;
+            v->SetOpacity = &Module1.PaintPropertiesSetOpacity;
+            v->SetStrokeWidth = &Module1.PaintPropertiesSetStrokeWidth;
+            v->SetForegroundArgb = &Module1.PaintPropertiesSetForegroundArgb;
+            v->SetForegroundRgb = &Module1.PaintPropertiesSetForegroundRgb;
+            v->SetBackgroundArgb = &Module1.PaintPropertiesSetBackgroundArgb;
+            v->SetBackgroundRgb = &Module1.PaintPropertiesSetBackgroundRgb;
+            v->SetShadowArgb = &Module1.PaintPropertiesSetShadowArgb;
+            v->SetShadowRgb = &Module1.PaintPropertiesSetShadowRgb;
+            v->SetFontFamily = &Module1.PaintPropertiesSetFontFamily;
+            v->SetFontSize = &Module1.PaintPropertiesSetFontSize;
+            v->SetToolPadding = &Module1.PaintPropertiesSetToolPadding;
+            v->SetToolMaxPadding = &Module1.PaintPropertiesSetToolMaxPadding;
+            v->SetLineDash = &Module1.PaintPropertiesSetLineDash;
+            v->SetArrowDash = &Module1.PaintPropertiesSetArrowDash;
+            v->SetToolDropShadow = &Module1.PaintPropertiesSetToolDropShadow;
+            v->SetLineType = &Module1.PaintPropertiesSetLineType;
+            v->SetArrowType = &Module1.PaintPropertiesSetArrowType;
+            v->SetLineStartCap = &Module1.PaintPropertiesSetLineStartCap;
+            v->SetLineEndCap = &Module1.PaintPropertiesSetLineEndCap;
+            v->SetArrowStyleStart = &Module1.PaintPropertiesSetArrowStyleStart;
+            v->SetArrowStyleEnd = &Module1.PaintPropertiesSetArrowStyleEnd;
+            v->SetArrowStartCap = &Module1.PaintPropertiesSetArrowStartCap;
+            v->SetArrowEndCap = &Module1.PaintPropertiesSetArrowEndCap;
+            v->SetShapeShape = &Module1.PaintPropertiesSetShapeShape;
+            v->SetCalloutShape = &Module1.PaintPropertiesSetCalloutShape;
+            v->SetStepStyle = &Module1.PaintPropertiesSetStepStyle;
+            v->SetStepSequenceType = &Module1.PaintPropertiesSetStepSequenceType;
+            v->SetStepValue = &Module1.PaintPropertiesSetStepValue;
+            v->SetStepSize = &Module1.PaintPropertiesSetStepSize;
+            v->SetSelectionBold = &Module1.PaintPropertiesSetSelectionBold;
+            v->SetSelectionItalic = &Module1.PaintPropertiesSetSelectionItalic;
+            v->SetSelectionUnderline = &Module1.PaintPropertiesSetSelectionUnderline;
+            v->SetSelectionRgb = &Module1.PaintPropertiesSetSelectionRgb;
+            v->SetTextOutlineRgb = &Module1.PaintPropertiesSetTextOutlineRgb;
+            v->SetTextOutlineWidth = &Module1.PaintPropertiesSetTextOutlineWidth;
+            v->SetPenShape = &Module1.PaintPropertiesSetPenShape;
+            v->SetBlurType = &Module1.PaintPropertiesSetBlurType;
+            v->SetBlurIntensity = &Module1.PaintPropertiesSetBlurIntensity;
+            v->SetToolTextHAlign = &Module1.PaintPropertiesSetToolTextHAlign;
+            v->SetToolTextVAlign = &Module1.PaintPropertiesSetToolTextVAlign;
+            v->SetShadowDirection = &Module1.PaintPropertiesSetShadowDirection;
+            v->SetTolerance = &Module1.PaintPropertiesSetTolerance;
+            v->SetAntialiasing = &Module1.PaintPropertiesSetAntialiasing;
+            v->SetStampFile = &Module1.PaintPropertiesSetStampFile;
+            v->SetArrowStartWidth = &Module1.PaintPropertiesSetArrowStartWidth;
+            v->SetArrowEndWidth = &Module1.PaintPropertiesSetArrowEndWidth;
+            v->SetCalloutGradient = &Module1.PaintPropertiesSetCalloutGradient;
+            v->SetCreateAsVector = &Module1.PaintPropertiesSetCreateAsVector;
+            v->SetShadowOpacity = &Module1.PaintPropertiesSetShadowOpacity;
+            v->SetShadowBlur = &Module1.PaintPropertiesSetShadowBlur;
+            v->SetCutOutStyle = &Module1.PaintPropertiesSetCutOutStyle;
+            v->SetMagnifyScale = &Module1.PaintPropertiesSetMagnifyScale;
+            v->SetSelectionMagicWandTolerance = &Module1.PaintPropertiesSetSelectionMagicWandTolerance;
+            v->SetSelectionMagicLassoTolerance = &Module1.PaintPropertiesSetSelectionMagicLassoTolerance;
+            v->SetGlobalColorSelection = &Module1.PaintPropertiesSetGlobalColorSelection;
+            v->SetIsLassoMode = &Module1.PaintPropertiesSetIsLassoMode;
+            v->SetSelectionFillType = &Module1.PaintPropertiesSetSelectionFillType;
+            v->SetSelectionFillPreset = &Module1.PaintPropertiesSetSelectionFillPreset;
+            v->SetSelectionExemplarDetail = &Module1.PaintPropertiesSetSelectionExemplarDetail;
+            v->SetSelectionExemplarQuality = &Module1.PaintPropertiesSetSelectionExemplarQuality;
             instance = v;
             return v;
         }
@@ -472,7 +472,7 @@ namespace GeneratedClasses
         public IPaintControlPropertiesInteropVtbl* Vtbl => Base.Vtbl;
     }
 
-    /// <summary>Vtable of CPaintControlPropertiesInterop: ccl...ccs and PaintControlSet*; the 63 slots of IPaintPropertiesInterop first, in its order.</summary>
+    /// <summary>Vtable of CPaintControlPropertiesInterop: PaintControl*; the 63 slots of IPaintPropertiesInterop first, in its order.</summary>
     public unsafe struct IPaintControlPropertiesInteropVtbl
     {
         void* s0; public delegate*<CPaintControlPropertiesInterop*, ToolMode, void> SetToolMode { get => (delegate*<CPaintControlPropertiesInterop*, ToolMode, void>)s0; set => s0 = value; }
@@ -551,8 +551,8 @@ namespace GeneratedClasses
         {
             if (instance != null) return instance;
             var v = (IPaintControlPropertiesInteropVtbl*)Module1.@new((uint)sizeof(IPaintControlPropertiesInteropVtbl));
-            v->SetToolMode = &Module1.ccr;
-            v->SetThumbnail = &Module1.ccs;
+            v->SetToolMode = &Module1.PaintControlSetToolMode;
+            v->SetThumbnail = &Module1.PaintControlSetThumbnail;
             v->SetSelectionToolShape = &Module1.PaintControlSetSelectionToolShape;
             v->SetOpacity = &Module1.PaintControlSetOpacity;
             v->SetStrokeWidth = &Module1.PaintControlSetStrokeWidth;
@@ -614,12 +614,12 @@ namespace GeneratedClasses
             v->SetSelectionFillPreset = &Module1.PaintControlSetSelectionFillPreset;
             v->SetSelectionExemplarDetail = &Module1.PaintControlSetSelectionExemplarDetail;
             v->SetSelectionExemplarQuality = &Module1.PaintControlSetSelectionExemplarQuality;
-            v->SyncGlobalPropsWithCurrentPaintControlBegin = &Module1.ccl;
-            v->SyncGlobalPropsWithCurrentPaintControlEnd = &Module1.ccm;
-            v->CreateQuickstyle = &Module1.ccn;
-            v->CanCreateQuickstyle = &Module1.cco;
-            v->SyncPaintControlWithCurrentGlobalProps = &Module1.ccp;
-            v->InteropUpdateInProgress = &Module1.ccq;
+            v->SyncGlobalPropsWithCurrentPaintControlBegin = &Module1.PaintControlSyncGlobalPropsWithCurrentPaintControlBegin;
+            v->SyncGlobalPropsWithCurrentPaintControlEnd = &Module1.PaintControlSyncGlobalPropsWithCurrentPaintControlEnd;
+            v->CreateQuickstyle = &Module1.PaintControlCreateQuickstyle;
+            v->CanCreateQuickstyle = &Module1.PaintControlCanCreateQuickstyle;
+            v->SyncPaintControlWithCurrentGlobalProps = &Module1.PaintControlSyncPaintControlWithCurrentGlobalProps;
+            v->InteropUpdateInProgress = &Module1.PaintControlInteropUpdateInProgress;
             instance = v;
             return v;
         }
