@@ -7,7 +7,7 @@ internal partial class Module1
 {
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void cxp(ex* _this)
+	internal static unsafe void FreeTextFloatyHandle(ex* _this)
 	{
 		// The first four bytes of the native object hold a GCHandle stored as a 32-bit int. This
 		// method reads it, frees the handle and writes zero back into the slot.
@@ -25,7 +25,7 @@ internal partial class Module1
 	/// runs, so each call must be paired with exactly one free. A null t still gets a handle whose
 	/// Target is null.
 	/// </summary>
-	internal static unsafe ex* cxq(ex* value, EditorDotNet.ITextFloaty t)
+	internal static unsafe ex* AllocTextFloatyHandle(ex* value, EditorDotNet.ITextFloaty t)
 	{
 		// The handle is cast to object first so the interface reference itself is what gets pinned
 		// in the table. This handle is a normal handle, not a pinned one, so the object may still
@@ -41,10 +41,10 @@ internal partial class Module1
 	/// native code sees 0 or 1.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cxr(msclr.ds* _this)
+	internal static unsafe Boolean HasTextFloatyTarget(msclr.ds* _this)
 	{
 		int result;
-		if (cxo((ex*)(_this))==null)
+		if (GetTextFloatyTarget((ex*)(_this))==null)
 		{
 			result=0;
 		}
@@ -62,11 +62,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe msclr.ds* cxs(msclr.ds* _this, EditorDotNet.ITextFloaty _right)
 	{
-		daf(_this, _right);
+		ResetTextFloatyRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe EditorDotNet.IPaintControlPropertiesInterop cxt(ey* _this)
+	internal static unsafe EditorDotNet.IPaintControlPropertiesInterop GetPaintControlPropertiesTarget(ey* _this)
 	{
 		// This getter reads the handle back out of the first four bytes. A slot that was never
 		// allocated, or one that has already been freed and zeroed, makes the conversion throw
@@ -79,14 +79,14 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void cxu(ey* _this)
+	internal static unsafe void FreePaintControlPropertiesHandle(ey* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe ey* cxv(ey* value, EditorDotNet.IPaintControlPropertiesInterop t)
+	internal static unsafe ey* AllocPaintControlPropertiesHandle(ey* value, EditorDotNet.IPaintControlPropertiesInterop t)
 	{
 		// Same rule as the other allocators: this creates one new handle that must be freed
 		// exactly once. The previous slot content is overwritten without being freed.
@@ -95,10 +95,10 @@ internal partial class Module1
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cxw(msclr.dt* _this)
+	internal static unsafe Boolean HasPaintControlPropertiesTarget(msclr.dt* _this)
 	{
 		int result;
-		if (cxt((ey*)(_this))==null)
+		if (GetPaintControlPropertiesTarget((ey*)(_this))==null)
 		{
 			result=0;
 		}
@@ -110,11 +110,11 @@ internal partial class Module1
 	}
 	internal static unsafe msclr.dt* cxx(msclr.dt* _this, EditorDotNet.IPaintControlPropertiesInterop _right)
 	{
-		dag(_this, _right);
+		ResetPaintControlPropertiesRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe EditorDotNet.IPaintPropertiesInterop cxy(ez* _this)
+	internal static unsafe EditorDotNet.IPaintPropertiesInterop GetPaintPropertiesTarget(ez* _this)
 	{
 		// Reads the paint properties handle from the first four bytes. The slot must be non-zero.
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
@@ -123,7 +123,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void cxz(ez* _this)
+	internal static unsafe void FreePaintPropertiesHandle(ez* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -132,17 +132,17 @@ internal partial class Module1
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe ez* cya(ez* value, EditorDotNet.IPaintPropertiesInterop t)
+	internal static unsafe ez* AllocPaintPropertiesHandle(ez* value, EditorDotNet.IPaintPropertiesInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cyb(msclr.du* _this)
+	internal static unsafe Boolean HasPaintPropertiesTarget(msclr.du* _this)
 	{
 		int result;
-		if (cxy((ez*)(_this))==null)
+		if (GetPaintPropertiesTarget((ez*)(_this))==null)
 		{
 			result=0;
 		}
@@ -154,11 +154,11 @@ internal partial class Module1
 	}
 	internal static unsafe msclr.du* cyc(msclr.du* _this, EditorDotNet.IPaintPropertiesInterop _right)
 	{
-		dah(_this, _right);
+		ResetPaintPropertiesRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe EditorDotNet.ICropFloaty cyd(fa* _this)
+	internal static unsafe EditorDotNet.ICropFloaty GetCropFloatyTarget(fa* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -166,24 +166,24 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void cye(fa* _this)
+	internal static unsafe void FreeCropFloatyHandle(fa* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe fa* cyf(fa* value, EditorDotNet.ICropFloaty t)
+	internal static unsafe fa* AllocCropFloatyHandle(fa* value, EditorDotNet.ICropFloaty t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cyg(msclr.dv* _this)
+	internal static unsafe Boolean HasCropFloatyTarget(msclr.dv* _this)
 	{
 		int result;
-		if (cyd((fa*)(_this))==null)
+		if (GetCropFloatyTarget((fa*)(_this))==null)
 		{
 			result=0;
 		}
@@ -195,11 +195,11 @@ internal partial class Module1
 	}
 	internal static unsafe msclr.dv* cyh(msclr.dv* _this, EditorDotNet.ICropFloaty _right)
 	{
-		dai(_this, _right);
+		ResetCropFloatyRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe EditorShareManager.IEditorShareManagerInterop cyi(fb* _this)
+	internal static unsafe EditorShareManager.IEditorShareManagerInterop GetShareManagerTarget(fb* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -207,24 +207,24 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void cyj(fb* _this)
+	internal static unsafe void FreeShareManagerHandle(fb* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe fb* cyk(fb* value, EditorShareManager.IEditorShareManagerInterop t)
+	internal static unsafe fb* AllocShareManagerHandle(fb* value, EditorShareManager.IEditorShareManagerInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cyl(msclr.dw* _this)
+	internal static unsafe Boolean HasShareManagerTarget(msclr.dw* _this)
 	{
 		int result;
-		if (cyi((fb*)(_this))==null)
+		if (GetShareManagerTarget((fb*)(_this))==null)
 		{
 			result=0;
 		}
@@ -236,11 +236,11 @@ internal partial class Module1
 	}
 	internal static unsafe msclr.dw* cym(msclr.dw* _this, EditorShareManager.IEditorShareManagerInterop _right)
 	{
-		daj(_this, _right);
+		ResetShareManagerRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe VideoPlaybackControls.IVideoPlaybackInterop cyn(fc* _this)
+	internal static unsafe VideoPlaybackControls.IVideoPlaybackInterop GetVideoPlaybackTarget(fc* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -248,24 +248,24 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void cyo(fc* _this)
+	internal static unsafe void FreeVideoPlaybackHandle(fc* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe fc* cyp(fc* value, VideoPlaybackControls.IVideoPlaybackInterop t)
+	internal static unsafe fc* AllocVideoPlaybackHandle(fc* value, VideoPlaybackControls.IVideoPlaybackInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cyq(msclr.dx* _this)
+	internal static unsafe Boolean HasVideoPlaybackTarget(msclr.dx* _this)
 	{
 		int result;
-		if (cyn((fc*)(_this))==null)
+		if (GetVideoPlaybackTarget((fc*)(_this))==null)
 		{
 			result=0;
 		}
@@ -277,11 +277,11 @@ internal partial class Module1
 	}
 	internal static unsafe msclr.dx* cyr(msclr.dx* _this, VideoPlaybackControls.IVideoPlaybackInterop _right)
 	{
-		dak(_this, _right);
+		ResetVideoPlaybackRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Zoom.IZoomInterop cys(fd* _this)
+	internal static unsafe Zoom.IZoomInterop GetZoomTarget(fd* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -289,24 +289,24 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void cyt(fd* _this)
+	internal static unsafe void FreeZoomHandle(fd* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe fd* cyu(fd* value, Zoom.IZoomInterop t)
+	internal static unsafe fd* AllocZoomHandle(fd* value, Zoom.IZoomInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cyv(msclr.dy* _this)
+	internal static unsafe Boolean HasZoomTarget(msclr.dy* _this)
 	{
 		int result;
-		if (cys((fd*)(_this))==null)
+		if (GetZoomTarget((fd*)(_this))==null)
 		{
 			result=0;
 		}
@@ -316,13 +316,13 @@ internal partial class Module1
 		}
 		return (Byte) (result)!=0;
 	}
-	internal static unsafe msclr.dy* cyw(msclr.dy* _this, Zoom.IZoomInterop _right)
+	internal static unsafe msclr.dy* AssignZoomRoot(msclr.dy* _this, Zoom.IZoomInterop _right)
 	{
-		dal(_this, _right);
+		ResetZoomRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe BottomPanel.IBottomPanelInterop cyx(fe* _this)
+	internal static unsafe BottomPanel.IBottomPanelInterop GetBottomPanelTarget(fe* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -330,24 +330,24 @@ internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void cyy(fe* _this)
+	internal static unsafe void FreeBottomPanelHandle(fe* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe fe* cyz(fe* value, BottomPanel.IBottomPanelInterop t)
+	internal static unsafe fe* AllocBottomPanelHandle(fe* value, BottomPanel.IBottomPanelInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean cza(msclr.dz* _this)
+	internal static unsafe Boolean HasBottomPanelTarget(msclr.dz* _this)
 	{
 		int result;
-		if (cyx((fe*)(_this))==null)
+		if (GetBottomPanelTarget((fe*)(_this))==null)
 		{
 			result=0;
 		}
@@ -357,13 +357,13 @@ internal partial class Module1
 		}
 		return (Byte) (result)!=0;
 	}
-	internal static unsafe msclr.dz* czb(msclr.dz* _this, BottomPanel.IBottomPanelInterop _right)
+	internal static unsafe msclr.dz* AssignBottomPanelRoot(msclr.dz* _this, BottomPanel.IBottomPanelInterop _right)
 	{
-		dam(_this, _right);
+		ResetBottomPanelRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe ToolsManager.IToolsManagerInterop czc(ff* _this)
+	internal static unsafe ToolsManager.IToolsManagerInterop GetToolsManagerTarget(ff* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -371,24 +371,24 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void czd(ff* _this)
+	internal static unsafe void FreeToolsManagerHandle(ff* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe ff* cze(ff* value, ToolsManager.IToolsManagerInterop t)
+	internal static unsafe ff* AllocToolsManagerHandle(ff* value, ToolsManager.IToolsManagerInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean czf(msclr.ea* _this)
+	internal static unsafe Boolean HasToolsManagerTarget(msclr.ea* _this)
 	{
 		int result;
-		if (czc((ff*)(_this))==null)
+		if (GetToolsManagerTarget((ff*)(_this))==null)
 		{
 			result=0;
 		}
@@ -398,13 +398,13 @@ internal partial class Module1
 		}
 		return (Byte) (result)!=0;
 	}
-	internal static unsafe msclr.ea* czg(msclr.ea* _this, ToolsManager.IToolsManagerInterop _right)
+	internal static unsafe msclr.ea* AssignToolsManagerRoot(msclr.ea* _this, ToolsManager.IToolsManagerInterop _right)
 	{
-		dan(_this, _right);
+		ResetToolsManagerRoot(_this, _right);
 		return _this;
 	}
 	[SecuritySafeCritical]
-	internal static unsafe Panels.IPanelInterop czh(fg* _this)
+	internal static unsafe Panels.IPanelInterop GetPanelTarget(fg* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -412,24 +412,24 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void czi(fg* _this)
+	internal static unsafe void FreePanelHandle(fg* _this)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(_this)));
 		var gcHandle = (GCHandle) (intPtr);
 		gcHandle.Free();
 		*(int*)(_this)=0;
 	}
-	internal static unsafe fg* czj(fg* value, Panels.IPanelInterop t)
+	internal static unsafe fg* AllocPanelHandle(fg* value, Panels.IPanelInterop t)
 	{
 		var intPtr = (IntPtr) (GCHandle.Alloc((Object)(t)));
 		*(int*)(value)=(int) (intPtr.ToPointer());
 		return value;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe Boolean czk(msclr.eb* _this)
+	internal static unsafe Boolean HasPanelTarget(msclr.eb* _this)
 	{
 		int result;
-		if (czh((fg*)(_this))==null)
+		if (GetPanelTarget((fg*)(_this))==null)
 		{
 			result=0;
 		}
@@ -439,9 +439,9 @@ internal partial class Module1
 		}
 		return (Byte) (result)!=0;
 	}
-	internal static unsafe msclr.eb* czl(msclr.eb* _this, Panels.IPanelInterop _right)
+	internal static unsafe msclr.eb* AssignPanelRoot(msclr.eb* _this, Panels.IPanelInterop _right)
 	{
-		dao(_this, _right);
+		ResetPanelRoot(_this, _right);
 		return _this;
 	}
 	/// <summary>
@@ -449,16 +449,16 @@ internal partial class Module1
 	/// handle. The handle value in native memory never changes, so native copies of the slot stay
 	/// valid across assignments.
 	/// </summary>
-	internal static unsafe void czm(msclr.cx* _this, EditorDotNet.CreateGifDialog.ICreateGifDialog _new_ptr)
+	internal static unsafe void ResetCreateGifDialogRoot(msclr.cx* _this, EditorDotNet.CreateGifDialog.ICreateGifDialog _new_ptr)
 	{
 		// The comparison is by reference identity through object. Assigning the instance that is
 		// already held does nothing, which keeps it from being disposed while it is still in use.
-		if ((Object) (ctx((ee*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetCreateGifDialogTarget((ee*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
 			// A null current target counts as "not set", so there is nothing to dispose when the
 			// slot holds no object.
-			if (ctx((ee*)(_this))==null)
+			if (GetCreateGifDialogTarget((ee*)(_this))==null)
 			{
 				result=0;
 			}
@@ -472,7 +472,7 @@ internal partial class Module1
 			{
 				// The held object is disposed only if it implements IDisposable. Other objects are
 				// simply dropped from the handle and left to the garbage collector.
-				var o = ctx((ee*)(_this)) as IDisposable;
+				var o = GetCreateGifDialogTarget((ee*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
@@ -481,15 +481,15 @@ internal partial class Module1
 			// This retargets the existing handle instead of allocating a new one, so no handle is
 			// leaked or freed here. Passing null leaves the handle allocated with a null Target,
 			// and the has-value check then returns false.
-			dap((ee*)(_this), _new_ptr);
+			SetCreateGifDialogTarget((ee*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czn(msclr.cy* _this, EditorDotNet.DeleteFileDialog.IDeleteFileDialog _new_ptr)
+	internal static unsafe void ResetDeleteFileDialogRoot(msclr.cy* _this, EditorDotNet.DeleteFileDialog.IDeleteFileDialog _new_ptr)
 	{
-		if ((Object) (cuc((ef*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetDeleteFileDialogTarget((ef*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cuc((ef*)(_this))==null)
+			if (GetDeleteFileDialogTarget((ef*)(_this))==null)
 			{
 				result=0;
 			}
@@ -499,21 +499,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cuc((ef*)(_this)) as IDisposable;
+				var o = GetDeleteFileDialogTarget((ef*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			daq((ef*)(_this), _new_ptr);
+			SetDeleteFileDialogTarget((ef*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czo(msclr.cz* _this, EditorDotNet.DocumentSize.IDocumentSizeInterop _new_ptr)
+	internal static unsafe void ResetDocumentSizeRoot(msclr.cz* _this, EditorDotNet.DocumentSize.IDocumentSizeInterop _new_ptr)
 	{
-		if ((Object) (cuh((eg*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetDocumentSizeTarget((eg*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cuh((eg*)(_this))==null)
+			if (GetDocumentSizeTarget((eg*)(_this))==null)
 			{
 				result=0;
 			}
@@ -523,21 +523,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cuh((eg*)(_this)) as IDisposable;
+				var o = GetDocumentSizeTarget((eg*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dar((eg*)(_this), _new_ptr);
+			SetDocumentSizeTarget((eg*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czp(msclr.da* _this, EditorDotNet.EditorProgressBar.IEditorProgressBar _new_ptr)
+	internal static unsafe void ResetProgressBarRoot(msclr.da* _this, EditorDotNet.EditorProgressBar.IEditorProgressBar _new_ptr)
 	{
-		if ((Object) (cum((eh*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetProgressBarTarget((eh*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cum((eh*)(_this))==null)
+			if (GetProgressBarTarget((eh*)(_this))==null)
 			{
 				result=0;
 			}
@@ -547,21 +547,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cum((eh*)(_this)) as IDisposable;
+				var o = GetProgressBarTarget((eh*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			das((eh*)(_this), _new_ptr);
+			SetProgressBarTarget((eh*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czq(msclr.db* _this, EditorDotNet.Effects.IEffectsInterop _new_ptr)
+	internal static unsafe void ResetEffectsRoot(msclr.db* _this, EditorDotNet.Effects.IEffectsInterop _new_ptr)
 	{
-		if ((Object) (cur((ei*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetEffectsTarget((ei*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cur((ei*)(_this))==null)
+			if (GetEffectsTarget((ei*)(_this))==null)
 			{
 				result=0;
 			}
@@ -571,21 +571,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cur((ei*)(_this)) as IDisposable;
+				var o = GetEffectsTarget((ei*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dat((ei*)(_this), _new_ptr);
+			SetEffectsTarget((ei*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czr(msclr.dd* _this, EditorDotNet.TopPanel.ITopPanelInterop _new_ptr)
+	internal static unsafe void ResetTopPanelRoot(msclr.dd* _this, EditorDotNet.TopPanel.ITopPanelInterop _new_ptr)
 	{
-		if ((Object) (cuw((ej*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetTopPanelTarget((ej*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cuw((ej*)(_this))==null)
+			if (GetTopPanelTarget((ej*)(_this))==null)
 			{
 				result=0;
 			}
@@ -595,21 +595,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cuw((ej*)(_this)) as IDisposable;
+				var o = GetTopPanelTarget((ej*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dau((ej*)(_this), _new_ptr);
+			SetTopPanelTarget((ej*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czs(msclr.de* _this, EditorDotNet.TopPanel.IEditorMenuInterop _new_ptr)
+	internal static unsafe void ResetEditorMenuRoot(msclr.de* _this, EditorDotNet.TopPanel.IEditorMenuInterop _new_ptr)
 	{
-		if ((Object) (cvb((ek*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetEditorMenuTarget((ek*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cvb((ek*)(_this))==null)
+			if (GetEditorMenuTarget((ek*)(_this))==null)
 			{
 				result=0;
 			}
@@ -619,21 +619,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cvb((ek*)(_this)) as IDisposable;
+				var o = GetEditorMenuTarget((ek*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dav((ek*)(_this), _new_ptr);
+			SetEditorMenuTarget((ek*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czt(msclr.df* _this, EditorDotNet.Translation.ITranslationInterop _new_ptr)
+	internal static unsafe void ResetTranslationRoot(msclr.df* _this, EditorDotNet.Translation.ITranslationInterop _new_ptr)
 	{
-		if ((Object) (cvg((el*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetTranslationTarget((el*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cvg((el*)(_this))==null)
+			if (GetTranslationTarget((el*)(_this))==null)
 			{
 				result=0;
 			}
@@ -643,21 +643,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cvg((el*)(_this)) as IDisposable;
+				var o = GetTranslationTarget((el*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			daw((el*)(_this), _new_ptr);
+			SetTranslationTarget((el*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czu(msclr.dg* _this, EditorDotNet.Utils.IEditorStateManagerInterop _new_ptr)
+	internal static unsafe void ResetEditorStateManagerRoot(msclr.dg* _this, EditorDotNet.Utils.IEditorStateManagerInterop _new_ptr)
 	{
-		if ((Object) (cvl((em*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetEditorStateManagerTarget((em*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cvl((em*)(_this))==null)
+			if (GetEditorStateManagerTarget((em*)(_this))==null)
 			{
 				result=0;
 			}
@@ -667,21 +667,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cvl((em*)(_this)) as IDisposable;
+				var o = GetEditorStateManagerTarget((em*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dax((em*)(_this), _new_ptr);
+			SetEditorStateManagerTarget((em*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czv(msclr.dh* _this, EditorDotNet.Utils.IWindowCommandManagerInterop _new_ptr)
+	internal static unsafe void ResetWindowCommandManagerRoot(msclr.dh* _this, EditorDotNet.Utils.IWindowCommandManagerInterop _new_ptr)
 	{
-		if ((Object) (cvq((en*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetWindowCommandManagerTarget((en*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cvq((en*)(_this))==null)
+			if (GetWindowCommandManagerTarget((en*)(_this))==null)
 			{
 				result=0;
 			}
@@ -691,21 +691,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cvq((en*)(_this)) as IDisposable;
+				var o = GetWindowCommandManagerTarget((en*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			day((en*)(_this), _new_ptr);
+			SetWindowCommandManagerTarget((en*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czw(msclr.di* _this, EditorDotNet.SidePanel.ISidePanelInterop _new_ptr)
+	internal static unsafe void ResetSidePanelRoot(msclr.di* _this, EditorDotNet.SidePanel.ISidePanelInterop _new_ptr)
 	{
-		if ((Object) (cvv((eo*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetSidePanelTarget((eo*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cvv((eo*)(_this))==null)
+			if (GetSidePanelTarget((eo*)(_this))==null)
 			{
 				result=0;
 			}
@@ -715,21 +715,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cvv((eo*)(_this)) as IDisposable;
+				var o = GetSidePanelTarget((eo*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			daz((eo*)(_this), _new_ptr);
+			SetSidePanelTarget((eo*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czx(msclr.dj* _this, EditorDotNet.Options.IEditorOptionsInterop _new_ptr)
+	internal static unsafe void ResetEditorOptionsRoot(msclr.dj* _this, EditorDotNet.Options.IEditorOptionsInterop _new_ptr)
 	{
-		if ((Object) (cwa((ep*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetEditorOptionsTarget((ep*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cwa((ep*)(_this))==null)
+			if (GetEditorOptionsTarget((ep*)(_this))==null)
 			{
 				result=0;
 			}
@@ -739,21 +739,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cwa((ep*)(_this)) as IDisposable;
+				var o = GetEditorOptionsTarget((ep*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dba((ep*)(_this), _new_ptr);
+			SetEditorOptionsTarget((ep*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czy(msclr.dk* _this, EditorDotNet.DetailsView.IDetailsView _new_ptr)
+	internal static unsafe void ResetDetailsViewRoot(msclr.dk* _this, EditorDotNet.DetailsView.IDetailsView _new_ptr)
 	{
-		if ((Object) (cwf((eq*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetDetailsViewTarget((eq*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cwf((eq*)(_this))==null)
+			if (GetDetailsViewTarget((eq*)(_this))==null)
 			{
 				result=0;
 			}
@@ -763,21 +763,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cwf((eq*)(_this)) as IDisposable;
+				var o = GetDetailsViewTarget((eq*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbb((eq*)(_this), _new_ptr);
+			SetDetailsViewTarget((eq*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void czz(msclr.dl* _this, EditorDotNet.NewImageDialog.INewImageDialog _new_ptr)
+	internal static unsafe void ResetNewImageDialogRoot(msclr.dl* _this, EditorDotNet.NewImageDialog.INewImageDialog _new_ptr)
 	{
-		if ((Object) (cwk((er*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetNewImageDialogTarget((er*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cwk((er*)(_this))==null)
+			if (GetNewImageDialogTarget((er*)(_this))==null)
 			{
 				result=0;
 			}
@@ -787,21 +787,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cwk((er*)(_this)) as IDisposable;
+				var o = GetNewImageDialogTarget((er*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbc((er*)(_this), _new_ptr);
+			SetNewImageDialogTarget((er*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void daa(msclr.dm* _this, EditorDotNet.Tagging.ITaggingInterop _new_ptr)
+	internal static unsafe void ResetTaggingRoot(msclr.dm* _this, EditorDotNet.Tagging.ITaggingInterop _new_ptr)
 	{
-		if ((Object) (cwp((es*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetTaggingTarget((es*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cwp((es*)(_this))==null)
+			if (GetTaggingTarget((es*)(_this))==null)
 			{
 				result=0;
 			}
@@ -811,21 +811,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cwp((es*)(_this)) as IDisposable;
+				var o = GetTaggingTarget((es*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbd((es*)(_this), _new_ptr);
+			SetTaggingTarget((es*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void dab(msclr.dn* _this, EditorDotNet.IThemeManagerInterop _new_ptr)
+	internal static unsafe void ResetThemeManagerRoot(msclr.dn* _this, EditorDotNet.IThemeManagerInterop _new_ptr)
 	{
-		if ((Object) (cwu((et*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetThemeManagerTarget((et*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cwu((et*)(_this))==null)
+			if (GetThemeManagerTarget((et*)(_this))==null)
 			{
 				result=0;
 			}
@@ -835,21 +835,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cwu((et*)(_this)) as IDisposable;
+				var o = GetThemeManagerTarget((et*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbe((et*)(_this), _new_ptr);
+			SetThemeManagerTarget((et*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void dac(msclr.dp* _this, EditorDotNet.IInteropToolGalleryManager _new_ptr)
+	internal static unsafe void ResetToolGalleryManagerRoot(msclr.dp* _this, EditorDotNet.IInteropToolGalleryManager _new_ptr)
 	{
-		if ((Object) (cwz((eu*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetToolGalleryManagerTarget((eu*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cwz((eu*)(_this))==null)
+			if (GetToolGalleryManagerTarget((eu*)(_this))==null)
 			{
 				result=0;
 			}
@@ -859,21 +859,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cwz((eu*)(_this)) as IDisposable;
+				var o = GetToolGalleryManagerTarget((eu*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbf((eu*)(_this), _new_ptr);
+			SetToolGalleryManagerTarget((eu*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void dad(msclr.dq* _this, EditorDotNet.IQuickstylesPaintProperties _new_ptr)
+	internal static unsafe void ResetQuickstylesPaintPropertiesRoot(msclr.dq* _this, EditorDotNet.IQuickstylesPaintProperties _new_ptr)
 	{
-		if ((Object) (cxe((ev*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetQuickstylesPaintPropertiesTarget((ev*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cxe((ev*)(_this))==null)
+			if (GetQuickstylesPaintPropertiesTarget((ev*)(_this))==null)
 			{
 				result=0;
 			}
@@ -883,21 +883,21 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cxe((ev*)(_this)) as IDisposable;
+				var o = GetQuickstylesPaintPropertiesTarget((ev*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbg((ev*)(_this), _new_ptr);
+			SetQuickstylesPaintPropertiesTarget((ev*)(_this), _new_ptr);
 		}
 	}
-	internal static unsafe void dae(msclr.dr* _this, EditorDotNet.IInteropContextMenu _new_ptr)
+	internal static unsafe void ResetContextMenuRoot(msclr.dr* _this, EditorDotNet.IInteropContextMenu _new_ptr)
 	{
-		if ((Object) (cxj((ew*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetContextMenuTarget((ew*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cxj((ew*)(_this))==null)
+			if (GetContextMenuTarget((ew*)(_this))==null)
 			{
 				result=0;
 			}
@@ -907,25 +907,25 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cxj((ew*)(_this)) as IDisposable;
+				var o = GetContextMenuTarget((ew*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbh((ew*)(_this), _new_ptr);
+			SetContextMenuTarget((ew*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
 	/// This is the same compare, dispose and retarget sequence used for the text floaty. The
 	/// assignment operator at cxs reaches it.
 	/// </summary>
-	internal static unsafe void daf(msclr.ds* _this, EditorDotNet.ITextFloaty _new_ptr)
+	internal static unsafe void ResetTextFloatyRoot(msclr.ds* _this, EditorDotNet.ITextFloaty _new_ptr)
 	{
-		if ((Object) (cxo((ex*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetTextFloatyTarget((ex*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cxo((ex*)(_this))==null)
+			if (GetTextFloatyTarget((ex*)(_this))==null)
 			{
 				result=0;
 			}
@@ -935,24 +935,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cxo((ex*)(_this)) as IDisposable;
+				var o = GetTextFloatyTarget((ex*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbi((ex*)(_this), _new_ptr);
+			SetTextFloatyTarget((ex*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
 	/// This is the same swap sequence for paint control properties, reached through cxx.
 	/// </summary>
-	internal static unsafe void dag(msclr.dt* _this, EditorDotNet.IPaintControlPropertiesInterop _new_ptr)
+	internal static unsafe void ResetPaintControlPropertiesRoot(msclr.dt* _this, EditorDotNet.IPaintControlPropertiesInterop _new_ptr)
 	{
-		if ((Object) (cxt((ey*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetPaintControlPropertiesTarget((ey*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cxt((ey*)(_this))==null)
+			if (GetPaintControlPropertiesTarget((ey*)(_this))==null)
 			{
 				result=0;
 			}
@@ -962,24 +962,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cxt((ey*)(_this)) as IDisposable;
+				var o = GetPaintControlPropertiesTarget((ey*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbj((ey*)(_this), _new_ptr);
+			SetPaintControlPropertiesTarget((ey*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
 	/// This is the same swap sequence for paint properties, reached through cyc.
 	/// </summary>
-	internal static unsafe void dah(msclr.du* _this, EditorDotNet.IPaintPropertiesInterop _new_ptr)
+	internal static unsafe void ResetPaintPropertiesRoot(msclr.du* _this, EditorDotNet.IPaintPropertiesInterop _new_ptr)
 	{
-		if ((Object) (cxy((ez*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetPaintPropertiesTarget((ez*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cxy((ez*)(_this))==null)
+			if (GetPaintPropertiesTarget((ez*)(_this))==null)
 			{
 				result=0;
 			}
@@ -989,24 +989,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cxy((ez*)(_this)) as IDisposable;
+				var o = GetPaintPropertiesTarget((ez*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbk((ez*)(_this), _new_ptr);
+			SetPaintPropertiesTarget((ez*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
 	/// This is the same swap sequence for the crop floaty, reached through cyh.
 	/// </summary>
-	internal static unsafe void dai(msclr.dv* _this, EditorDotNet.ICropFloaty _new_ptr)
+	internal static unsafe void ResetCropFloatyRoot(msclr.dv* _this, EditorDotNet.ICropFloaty _new_ptr)
 	{
-		if ((Object) (cyd((fa*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetCropFloatyTarget((fa*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cyd((fa*)(_this))==null)
+			if (GetCropFloatyTarget((fa*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1016,24 +1016,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cyd((fa*)(_this)) as IDisposable;
+				var o = GetCropFloatyTarget((fa*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbl((fa*)(_this), _new_ptr);
+			SetCropFloatyTarget((fa*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
 	/// This is the same swap sequence for the share manager, reached through cym.
 	/// </summary>
-	internal static unsafe void daj(msclr.dw* _this, EditorShareManager.IEditorShareManagerInterop _new_ptr)
+	internal static unsafe void ResetShareManagerRoot(msclr.dw* _this, EditorShareManager.IEditorShareManagerInterop _new_ptr)
 	{
-		if ((Object) (cyi((fb*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetShareManagerTarget((fb*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cyi((fb*)(_this))==null)
+			if (GetShareManagerTarget((fb*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1043,24 +1043,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cyi((fb*)(_this)) as IDisposable;
+				var o = GetShareManagerTarget((fb*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbm((fb*)(_this), _new_ptr);
+			SetShareManagerTarget((fb*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
 	/// This is the same swap sequence for video playback, reached through cyr.
 	/// </summary>
-	internal static unsafe void dak(msclr.dx* _this, VideoPlaybackControls.IVideoPlaybackInterop _new_ptr)
+	internal static unsafe void ResetVideoPlaybackRoot(msclr.dx* _this, VideoPlaybackControls.IVideoPlaybackInterop _new_ptr)
 	{
-		if ((Object) (cyn((fc*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetVideoPlaybackTarget((fc*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cyn((fc*)(_this))==null)
+			if (GetVideoPlaybackTarget((fc*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1070,24 +1070,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cyn((fc*)(_this)) as IDisposable;
+				var o = GetVideoPlaybackTarget((fc*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbn((fc*)(_this), _new_ptr);
+			SetVideoPlaybackTarget((fc*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
-	/// This is the same swap sequence for zoom, reached through cyw.
+	/// This is the same swap sequence for zoom, reached through AssignZoomRoot.
 	/// </summary>
-	internal static unsafe void dal(msclr.dy* _this, Zoom.IZoomInterop _new_ptr)
+	internal static unsafe void ResetZoomRoot(msclr.dy* _this, Zoom.IZoomInterop _new_ptr)
 	{
-		if ((Object) (cys((fd*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetZoomTarget((fd*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cys((fd*)(_this))==null)
+			if (GetZoomTarget((fd*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1097,24 +1097,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cys((fd*)(_this)) as IDisposable;
+				var o = GetZoomTarget((fd*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbo((fd*)(_this), _new_ptr);
+			SetZoomTarget((fd*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
-	/// This is the same swap sequence for the bottom panel, reached through czb.
+	/// This is the same swap sequence for the bottom panel, reached through AssignBottomPanelRoot.
 	/// </summary>
-	internal static unsafe void dam(msclr.dz* _this, BottomPanel.IBottomPanelInterop _new_ptr)
+	internal static unsafe void ResetBottomPanelRoot(msclr.dz* _this, BottomPanel.IBottomPanelInterop _new_ptr)
 	{
-		if ((Object) (cyx((fe*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetBottomPanelTarget((fe*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (cyx((fe*)(_this))==null)
+			if (GetBottomPanelTarget((fe*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1124,24 +1124,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = cyx((fe*)(_this)) as IDisposable;
+				var o = GetBottomPanelTarget((fe*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbp((fe*)(_this), _new_ptr);
+			SetBottomPanelTarget((fe*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
-	/// This is the same swap sequence for the tools manager, reached through czg.
+	/// This is the same swap sequence for the tools manager, reached through AssignToolsManagerRoot.
 	/// </summary>
-	internal static unsafe void dan(msclr.ea* _this, ToolsManager.IToolsManagerInterop _new_ptr)
+	internal static unsafe void ResetToolsManagerRoot(msclr.ea* _this, ToolsManager.IToolsManagerInterop _new_ptr)
 	{
-		if ((Object) (czc((ff*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetToolsManagerTarget((ff*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (czc((ff*)(_this))==null)
+			if (GetToolsManagerTarget((ff*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1151,24 +1151,24 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = czc((ff*)(_this)) as IDisposable;
+				var o = GetToolsManagerTarget((ff*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbq((ff*)(_this), _new_ptr);
+			SetToolsManagerTarget((ff*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
-	/// This is the same swap sequence for panels, reached through czl.
+	/// This is the same swap sequence for panels, reached through AssignPanelRoot.
 	/// </summary>
-	internal static unsafe void dao(msclr.eb* _this, Panels.IPanelInterop _new_ptr)
+	internal static unsafe void ResetPanelRoot(msclr.eb* _this, Panels.IPanelInterop _new_ptr)
 	{
-		if ((Object) (czh((fg*)(_this)))!=(Object) (_new_ptr))
+		if ((Object) (GetPanelTarget((fg*)(_this)))!=(Object) (_new_ptr))
 		{
 			int result;
-			if (czh((fg*)(_this))==null)
+			if (GetPanelTarget((fg*)(_this))==null)
 			{
 				result=0;
 			}
@@ -1178,13 +1178,13 @@ internal partial class Module1
 			}
 			if ((Byte) (result)!=0)
 			{
-				var o = czh((fg*)(_this)) as IDisposable;
+				var o = GetPanelTarget((fg*)(_this)) as IDisposable;
 				if (o!=null)
 				{
 					o.Dispose();
 				}
 			}
-			dbr((fg*)(_this), _new_ptr);
+			SetPanelTarget((fg*)(_this), _new_ptr);
 		}
 	}
 	/// <summary>
@@ -1194,7 +1194,7 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe ee* dap(ee* value, EditorDotNet.CreateGifDialog.ICreateGifDialog t)
+	internal static unsafe ee* SetCreateGifDialogTarget(ee* value, EditorDotNet.CreateGifDialog.ICreateGifDialog t)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(value)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -1207,7 +1207,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe ef* daq(ef* value, EditorDotNet.DeleteFileDialog.IDeleteFileDialog t)
+	internal static unsafe ef* SetDeleteFileDialogTarget(ef* value, EditorDotNet.DeleteFileDialog.IDeleteFileDialog t)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(value)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -1216,7 +1216,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe eg* dar(eg* value, EditorDotNet.DocumentSize.IDocumentSizeInterop t)
+	internal static unsafe eg* SetDocumentSizeTarget(eg* value, EditorDotNet.DocumentSize.IDocumentSizeInterop t)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(value)));
 		var gcHandle = (GCHandle) (intPtr);
@@ -1225,7 +1225,7 @@ internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe eh* das(eh* value, EditorDotNet.EditorProgressBar.IEditorProgressBar t)
+	internal static unsafe eh* SetProgressBarTarget(eh* value, EditorDotNet.EditorProgressBar.IEditorProgressBar t)
 	{
 		var intPtr = new IntPtr((int) (*(int*)(value)));
 		var gcHandle = (GCHandle) (intPtr);

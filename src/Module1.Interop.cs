@@ -12,61 +12,61 @@ internal partial class Module1
     internal static unsafe CPanelInterop* bxa(CPanelInterop* a)
     {
         a->Base.vfptr = (int)IPanelInteropVtbl.Get();
-        czj((fg*)&a->Root, DependencyContainer.Resolve<Panels.IPanelInterop>());
+        AllocPanelHandle((fg*)&a->Root, DependencyContainer.Resolve<Panels.IPanelInterop>());
         return a;
     }
     internal static unsafe CToolsManagerInterop* bxl(CToolsManagerInterop* a)
     {
         a->Base.vfptr = (int)IToolsManagerInteropVtbl.Get();
-        cze((ff*)&a->Root, DependencyContainer.Resolve<ToolsManager.IToolsManagerInterop>());
+        AllocToolsManagerHandle((ff*)&a->Root, DependencyContainer.Resolve<ToolsManager.IToolsManagerInterop>());
         return a;
     }
     internal static unsafe CBottomPanelInterop* bxs(CBottomPanelInterop* a)
     {
         a->Base.vfptr = (int)IBottomPanelInteropVtbl.Get();
-        cyz((fe*)&a->Root, DependencyContainer.Resolve<BottomPanel.IBottomPanelInterop>());
+        AllocBottomPanelHandle((fe*)&a->Root, DependencyContainer.Resolve<BottomPanel.IBottomPanelInterop>());
         return a;
     }
     internal static unsafe CZoomInterop* byf(CZoomInterop* a)
     {
         a->Base.vfptr = (int)IZoomInteropVtbl.Get();
-        cyu((fd*)&a->Root, DependencyContainer.Resolve<Zoom.IZoomInterop>());
+        AllocZoomHandle((fd*)&a->Root, DependencyContainer.Resolve<Zoom.IZoomInterop>());
         return a;
     }
     internal static unsafe CVideoPlaybackInterop* byn(CVideoPlaybackInterop* a)
     {
         a->Base.vfptr = (int)IVideoPlaybackInteropVtbl.Get();
-        cyp((fc*)&a->Root, DependencyContainer.Resolve<VideoPlaybackControls.IVideoPlaybackInterop>());
+        AllocVideoPlaybackHandle((fc*)&a->Root, DependencyContainer.Resolve<VideoPlaybackControls.IVideoPlaybackInterop>());
         return a;
     }
     internal static unsafe CEditorShareManagerInterop* bzm(CEditorShareManagerInterop* a)
     {
         a->Base.vfptr = (int)IEditorShareManagerInteropVtbl.Get();
-        cyk((fb*)&a->Root, DependencyContainer.Resolve<EditorShareManager.IEditorShareManagerInterop>());
+        AllocShareManagerHandle((fb*)&a->Root, DependencyContainer.Resolve<EditorShareManager.IEditorShareManagerInterop>());
         return a;
     }
     internal static unsafe CCropFloaty* bzq(CCropFloaty* a)
     {
         a->Base.vfptr = (int)ICropFloatyVtbl.Get();
-        cyf((fa*)&a->Root, DependencyContainer.Resolve<EditorDotNet.ICropFloaty>());
+        AllocCropFloatyHandle((fa*)&a->Root, DependencyContainer.Resolve<EditorDotNet.ICropFloaty>());
         return a;
     }
     internal static unsafe CPaintPropertiesInterop* bzu(CPaintPropertiesInterop* a)
     {
         a->Base.vfptr = (int)IPaintPropertiesInteropVtbl.Get();
-        cya((ez*)&a->Root, DependencyContainer.Resolve<EditorDotNet.IPaintPropertiesInterop>());
+        AllocPaintPropertiesHandle((ez*)&a->Root, DependencyContainer.Resolve<EditorDotNet.IPaintPropertiesInterop>());
         return a;
     }
     internal static unsafe CPaintControlPropertiesInterop* cci(CPaintControlPropertiesInterop* a)
     {
         a->Base.vfptr = (int)IPaintControlPropertiesInteropVtbl.Get();
-        cxv((ey*)&a->Root, DependencyContainer.Resolve<EditorDotNet.IPaintControlPropertiesInterop>());
+        AllocPaintControlPropertiesHandle((ey*)&a->Root, DependencyContainer.Resolve<EditorDotNet.IPaintControlPropertiesInterop>());
         return a;
     }
     internal static unsafe CTextFloaty* cfc(CTextFloaty* a)
     {
         a->Base.vfptr = (int)ITextFloatyVtbl.Get();
-        cxq((ex*)&a->Root, DependencyContainer.Resolve<EditorDotNet.ITextFloaty>());
+        AllocTextFloatyHandle((ex*)&a->Root, DependencyContainer.Resolve<EditorDotNet.ITextFloaty>());
         return a;
     }
     internal static unsafe CInteropContextMenu* cfj(CInteropContextMenu* a)
@@ -184,143 +184,143 @@ internal partial class Module1
         return a;
     }
 
-    // The gcroot getters, shaped like cxt (Module1.GcRootFunctions.cs): the handle from the slot's first 4 bytes, its Target
-    // as the component's interface.
+    // The gcroot getters, shaped like GetPaintControlPropertiesTarget (Module1.GcRootFunctions.cs): the handle
+    // from the slot's first 4 bytes, its Target as the component's interface.
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.ITextFloaty cxo(ex* _this)
+    internal static unsafe EditorDotNet.ITextFloaty GetTextFloatyTarget(ex* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.ITextFloaty) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.IInteropContextMenu cxj(ew* _this)
+    internal static unsafe EditorDotNet.IInteropContextMenu GetContextMenuTarget(ew* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.IInteropContextMenu) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.IQuickstylesPaintProperties cxe(ev* _this)
+    internal static unsafe EditorDotNet.IQuickstylesPaintProperties GetQuickstylesPaintPropertiesTarget(ev* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.IQuickstylesPaintProperties) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.IInteropToolGalleryManager cwz(eu* _this)
+    internal static unsafe EditorDotNet.IInteropToolGalleryManager GetToolGalleryManagerTarget(eu* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.IInteropToolGalleryManager) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.IThemeManagerInterop cwu(et* _this)
+    internal static unsafe EditorDotNet.IThemeManagerInterop GetThemeManagerTarget(et* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.IThemeManagerInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.Tagging.ITaggingInterop cwp(es* _this)
+    internal static unsafe EditorDotNet.Tagging.ITaggingInterop GetTaggingTarget(es* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.Tagging.ITaggingInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.NewImageDialog.INewImageDialog cwk(er* _this)
+    internal static unsafe EditorDotNet.NewImageDialog.INewImageDialog GetNewImageDialogTarget(er* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.NewImageDialog.INewImageDialog) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.DetailsView.IDetailsView cwf(eq* _this)
+    internal static unsafe EditorDotNet.DetailsView.IDetailsView GetDetailsViewTarget(eq* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.DetailsView.IDetailsView) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.Options.IEditorOptionsInterop cwa(ep* _this)
+    internal static unsafe EditorDotNet.Options.IEditorOptionsInterop GetEditorOptionsTarget(ep* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.Options.IEditorOptionsInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.SidePanel.ISidePanelInterop cvv(eo* _this)
+    internal static unsafe EditorDotNet.SidePanel.ISidePanelInterop GetSidePanelTarget(eo* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.SidePanel.ISidePanelInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.Utils.IWindowCommandManagerInterop cvq(en* _this)
+    internal static unsafe EditorDotNet.Utils.IWindowCommandManagerInterop GetWindowCommandManagerTarget(en* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.Utils.IWindowCommandManagerInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.Utils.IEditorStateManagerInterop cvl(em* _this)
+    internal static unsafe EditorDotNet.Utils.IEditorStateManagerInterop GetEditorStateManagerTarget(em* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.Utils.IEditorStateManagerInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.Translation.ITranslationInterop cvg(el* _this)
+    internal static unsafe EditorDotNet.Translation.ITranslationInterop GetTranslationTarget(el* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.Translation.ITranslationInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.TopPanel.IEditorMenuInterop cvb(ek* _this)
+    internal static unsafe EditorDotNet.TopPanel.IEditorMenuInterop GetEditorMenuTarget(ek* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.TopPanel.IEditorMenuInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.TopPanel.ITopPanelInterop cuw(ej* _this)
+    internal static unsafe EditorDotNet.TopPanel.ITopPanelInterop GetTopPanelTarget(ej* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.TopPanel.ITopPanelInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.Effects.IEffectsInterop cur(ei* _this)
+    internal static unsafe EditorDotNet.Effects.IEffectsInterop GetEffectsTarget(ei* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.Effects.IEffectsInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.EditorProgressBar.IEditorProgressBar cum(eh* _this)
+    internal static unsafe EditorDotNet.EditorProgressBar.IEditorProgressBar GetProgressBarTarget(eh* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.EditorProgressBar.IEditorProgressBar) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.DocumentSize.IDocumentSizeInterop cuh(eg* _this)
+    internal static unsafe EditorDotNet.DocumentSize.IDocumentSizeInterop GetDocumentSizeTarget(eg* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.DocumentSize.IDocumentSizeInterop) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.DeleteFileDialog.IDeleteFileDialog cuc(ef* _this)
+    internal static unsafe EditorDotNet.DeleteFileDialog.IDeleteFileDialog GetDeleteFileDialogTarget(ef* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
         return (EditorDotNet.DeleteFileDialog.IDeleteFileDialog) (gcHandle.Target);
     }
     [SecuritySafeCritical]
-    internal static unsafe EditorDotNet.CreateGifDialog.ICreateGifDialog ctx(ee* _this)
+    internal static unsafe EditorDotNet.CreateGifDialog.ICreateGifDialog GetCreateGifDialogTarget(ee* _this)
     {
         var intPtr = new IntPtr((int) (*(int*)(_this)));
         var gcHandle = (GCHandle) (intPtr);
@@ -328,8 +328,8 @@ internal partial class Module1
     }
 
     // The getters Module1.PaintControlAndQuickstylesThunks.cs calls with the interop object: its gcroot is 4 bytes in.
-    internal static unsafe EditorDotNet.IPaintControlPropertiesInterop GetPaintControlProperties(CPaintControlPropertiesInterop* properties) { return cxt((ey*)((byte*)(properties) + 4)); }
-    internal static unsafe EditorDotNet.IQuickstylesPaintProperties GetQuickstylesProperties(CQuickstylesPaintProperties* quickstyles) { return cxe((ev*)((byte*)(quickstyles) + 4)); }
-    internal static unsafe EditorDotNet.ITextFloaty GetTextFloaty(CTextFloaty* floaty) { return cxo((ex*)((byte*)(floaty) + 4)); }
-    internal static unsafe EditorDotNet.IInteropContextMenu GetInteropContextMenu(CInteropContextMenu* contextMenu) { return cxj((ew*)((byte*)(contextMenu) + 4)); }
+    internal static unsafe EditorDotNet.IPaintControlPropertiesInterop GetPaintControlProperties(CPaintControlPropertiesInterop* properties) { return GetPaintControlPropertiesTarget((ey*)((byte*)(properties) + 4)); }
+    internal static unsafe EditorDotNet.IQuickstylesPaintProperties GetQuickstylesProperties(CQuickstylesPaintProperties* quickstyles) { return GetQuickstylesPaintPropertiesTarget((ev*)((byte*)(quickstyles) + 4)); }
+    internal static unsafe EditorDotNet.ITextFloaty GetTextFloaty(CTextFloaty* floaty) { return GetTextFloatyTarget((ex*)((byte*)(floaty) + 4)); }
+    internal static unsafe EditorDotNet.IInteropContextMenu GetInteropContextMenu(CInteropContextMenu* contextMenu) { return GetContextMenuTarget((ew*)((byte*)(contextMenu) + 4)); }
 }

@@ -16,7 +16,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static ei* dat(ei* wrapper, EditorDotNet.Effects.IEffectsInterop target)
+    unsafe internal static ei* SetEffectsTarget(ei* wrapper, EditorDotNet.Effects.IEffectsInterop target)
     {
         // The wrapper field holds a GCHandle stored as an integer; converting it back gives the
         // same handle, so setting Target rebinds what native code reaches through it. The handle
@@ -31,7 +31,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ej* dau(ej* wrapper, EditorDotNet.TopPanel.ITopPanelInterop target)
+    unsafe internal static ej* SetTopPanelTarget(ej* wrapper, EditorDotNet.TopPanel.ITopPanelInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ej0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -41,7 +41,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ek* dav(ek* wrapper, EditorDotNet.TopPanel.IEditorMenuInterop target)
+    unsafe internal static ek* SetEditorMenuTarget(ek* wrapper, EditorDotNet.TopPanel.IEditorMenuInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ek0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -51,7 +51,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static el* daw(el* wrapper, EditorDotNet.Translation.ITranslationInterop target)
+    unsafe internal static el* SetTranslationTarget(el* wrapper, EditorDotNet.Translation.ITranslationInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->el0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -61,7 +61,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static em* dax(em* wrapper, EditorDotNet.Utils.IEditorStateManagerInterop target)
+    unsafe internal static em* SetEditorStateManagerTarget(em* wrapper, EditorDotNet.Utils.IEditorStateManagerInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->em0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -71,7 +71,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static en* day(en* wrapper, EditorDotNet.Utils.IWindowCommandManagerInterop target)
+    unsafe internal static en* SetWindowCommandManagerTarget(en* wrapper, EditorDotNet.Utils.IWindowCommandManagerInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->en0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -81,7 +81,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static eo* daz(eo* wrapper, EditorDotNet.SidePanel.ISidePanelInterop target)
+    unsafe internal static eo* SetSidePanelTarget(eo* wrapper, EditorDotNet.SidePanel.ISidePanelInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->eo0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -91,7 +91,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ep* dba(ep* wrapper, EditorDotNet.Options.IEditorOptionsInterop target)
+    unsafe internal static ep* SetEditorOptionsTarget(ep* wrapper, EditorDotNet.Options.IEditorOptionsInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ep0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -101,7 +101,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static eq* dbb(eq* wrapper, EditorDotNet.DetailsView.IDetailsView target)
+    unsafe internal static eq* SetDetailsViewTarget(eq* wrapper, EditorDotNet.DetailsView.IDetailsView target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->eq0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -111,7 +111,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static er* dbc(er* wrapper, EditorDotNet.NewImageDialog.INewImageDialog target)
+    unsafe internal static er* SetNewImageDialogTarget(er* wrapper, EditorDotNet.NewImageDialog.INewImageDialog target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->er0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -121,7 +121,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static es* dbd(es* wrapper, EditorDotNet.Tagging.ITaggingInterop target)
+    unsafe internal static es* SetTaggingTarget(es* wrapper, EditorDotNet.Tagging.ITaggingInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->es0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -131,7 +131,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static et* dbe(et* wrapper, EditorDotNet.IThemeManagerInterop target)
+    unsafe internal static et* SetThemeManagerTarget(et* wrapper, EditorDotNet.IThemeManagerInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->et0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -141,7 +141,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static eu* dbf(eu* wrapper, EditorDotNet.IInteropToolGalleryManager target)
+    unsafe internal static eu* SetToolGalleryManagerTarget(eu* wrapper, EditorDotNet.IInteropToolGalleryManager target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->eu0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -151,7 +151,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ev* dbg(ev* wrapper, EditorDotNet.IQuickstylesPaintProperties target)
+    unsafe internal static ev* SetQuickstylesPaintPropertiesTarget(ev* wrapper, EditorDotNet.IQuickstylesPaintProperties target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ev0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -161,7 +161,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ew* dbh(ew* wrapper, EditorDotNet.IInteropContextMenu target)
+    unsafe internal static ew* SetContextMenuTarget(ew* wrapper, EditorDotNet.IInteropContextMenu target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ew0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -171,7 +171,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static ex* dbi(ex* wrapper, EditorDotNet.ITextFloaty target)
+    unsafe internal static ex* SetTextFloatyTarget(ex* wrapper, EditorDotNet.ITextFloaty target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ex0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -181,7 +181,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static ey* dbj(ey* wrapper, EditorDotNet.IPaintControlPropertiesInterop target)
+    unsafe internal static ey* SetPaintControlPropertiesTarget(ey* wrapper, EditorDotNet.IPaintControlPropertiesInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ey0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -191,7 +191,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ez* dbk(ez* wrapper, EditorDotNet.IPaintPropertiesInterop target)
+    unsafe internal static ez* SetPaintPropertiesTarget(ez* wrapper, EditorDotNet.IPaintPropertiesInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ez0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -201,7 +201,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static fa* dbl(fa* wrapper, EditorDotNet.ICropFloaty target)
+    unsafe internal static fa* SetCropFloatyTarget(fa* wrapper, EditorDotNet.ICropFloaty target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->fa0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -211,7 +211,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static fb* dbm(fb* wrapper, EditorShareManager.IEditorShareManagerInterop target)
+    unsafe internal static fb* SetShareManagerTarget(fb* wrapper, EditorShareManager.IEditorShareManagerInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->fb0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -221,7 +221,7 @@ internal partial class Module1 {
 
     [System.Security.SecurityCritical]
     [System.Diagnostics.DebuggerStepThrough]
-    unsafe internal static fc* dbn(fc* wrapper, VideoPlaybackControls.IVideoPlaybackInterop target)
+    unsafe internal static fc* SetVideoPlaybackTarget(fc* wrapper, VideoPlaybackControls.IVideoPlaybackInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->fc0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -231,7 +231,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static fd* dbo(fd* wrapper, Zoom.IZoomInterop target)
+    unsafe internal static fd* SetZoomTarget(fd* wrapper, Zoom.IZoomInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->fd0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -241,7 +241,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static fe* dbp(fe* wrapper, BottomPanel.IBottomPanelInterop target)
+    unsafe internal static fe* SetBottomPanelTarget(fe* wrapper, BottomPanel.IBottomPanelInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->fe0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -251,7 +251,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static ff* dbq(ff* wrapper, ToolsManager.IToolsManagerInterop target)
+    unsafe internal static ff* SetToolsManagerTarget(ff* wrapper, ToolsManager.IToolsManagerInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->ff0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);
@@ -261,7 +261,7 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    unsafe internal static fg* dbr(fg* wrapper, Panels.IPanelInterop target)
+    unsafe internal static fg* SetPanelTarget(fg* wrapper, Panels.IPanelInterop target)
     {
         IntPtr nNativeClientObj = new IntPtr(wrapper->fg0);
         GCHandle gHandle = ((GCHandle)nNativeClientObj);

@@ -22,26 +22,26 @@ unsafe partial class Module1
 	{
 		// Booleans crossing the boundary are marshalled as one-byte values (U1), to match a native
 		// one-byte bool rather than a four-byte BOOL.
-		return cvl((global::em*)((IntPtr)self + 4)).CanUndo;
+		return GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).CanUndo;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	internal static void EditorStateManagerSetCanUndo(global::GeneratedClasses.CEditorStateManagerInterop* self, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
-		cvl((global::em*)((IntPtr)self + 4)).CanUndo = value;
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).CanUndo = value;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EditorStateManagerGetCanRedo(global::GeneratedClasses.CEditorStateManagerInterop* self)
 	{
-		return cvl((global::em*)((IntPtr)self + 4)).CanRedo;
+		return GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).CanRedo;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	internal static void EditorStateManagerSetCanRedo(global::GeneratedClasses.CEditorStateManagerInterop* self, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
-		cvl((global::em*)((IntPtr)self + 4)).CanRedo = value;
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).CanRedo = value;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
@@ -49,39 +49,39 @@ unsafe partial class Module1
 	{
 		// The native string is converted before assignment, so the managed side gets its own
 		// string rather than the native buffer.
-		cvl((global::em*)((IntPtr)self + 4)).SelectedFilePath = bwt(value);
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFilePath = bwt(value);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EditorStateManagerGetSelectedFileIsAutoSaved(global::GeneratedClasses.CEditorStateManagerInterop* self)
 	{
-		return cvl((global::em*)((IntPtr)self + 4)).SelectedFileIsAutoSaved;
+		return GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFileIsAutoSaved;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	internal static void EditorStateManagerSetSelectedFileIsAutoSaved(global::GeneratedClasses.CEditorStateManagerInterop* self, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
-		cvl((global::em*)((IntPtr)self + 4)).SelectedFileIsAutoSaved = value;
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFileIsAutoSaved = value;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EditorStateManagerGetSelectedFileIsModified(global::GeneratedClasses.CEditorStateManagerInterop* self)
 	{
-		return cvl((global::em*)((IntPtr)self + 4)).SelectedFileIsModified;
+		return GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFileIsModified;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	internal static void EditorStateManagerSetSelectedFileIsModified(global::GeneratedClasses.CEditorStateManagerInterop* self, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
-		cvl((global::em*)((IntPtr)self + 4)).SelectedFileIsModified = value;
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFileIsModified = value;
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
 	internal static void* EditorStateManagerGetParentHandle(global::GeneratedClasses.CEditorStateManagerInterop* self)
 	{
-		IntPtr parentHandle = cvl((global::em*)((IntPtr)self + 4)).ParentHandle;
+		IntPtr parentHandle = GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).ParentHandle;
 		// A zero handle is passed through as a null pointer, with no check.
 		return parentHandle.ToPointer();
 	}
@@ -92,13 +92,13 @@ unsafe partial class Module1
 		// The pointer is only widened to IntPtr. It is not checked, so native code must pass a
 		// valid window handle or null.
 		IntPtr parentHandle = (IntPtr)value;
-		cvl((global::em*)((IntPtr)self + 4)).ParentHandle = parentHandle;
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).ParentHandle = parentHandle;
 	}
 	#endregion
 	#region wrapper method for calls originating in CTranslationInteropNative
 	internal static void TranslationDisplayLanguageSelectionDialog(global::GeneratedClasses.CTranslationInterop* self, global::ATL.ck* languageCode)
 	{
-		cvg((global::el*)((IntPtr)self + 4)).DisplayLanguageSelectionDialog(bwt(languageCode));
+		GetTranslationTarget((global::el*)((IntPtr)self + 4)).DisplayLanguageSelectionDialog(bwt(languageCode));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorMenuInteropNative
@@ -133,20 +133,20 @@ unsafe partial class Module1
 			// if native code shrinks the array while the elements are converted.
 			count = *(int*)((IntPtr)recentFiles + 8);
 		}
-		cvb((global::ek*)((IntPtr)self + 4)).SetRecentFiles(recentFileList);
+		GetEditorMenuTarget((global::ek*)((IntPtr)self + 4)).SetRecentFiles(recentFileList);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorMenuInteropNative
 	internal static void EditorMenuShowCustomBackgroundColorDialog(global::GeneratedClasses.CEditorMenuInterop* self)
 	{
-		cvb((global::ek*)((IntPtr)self + 4)).ShowCustomBackgroundColorDialog();
+		GetEditorMenuTarget((global::ek*)((IntPtr)self + 4)).ShowCustomBackgroundColorDialog();
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorMenuInteropNative
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EditorMenuShouldUpdateUndoStack(global::GeneratedClasses.CEditorMenuInterop* self)
 	{
-		return cvb((global::ek*)((IntPtr)self + 4)).ShouldUpdateUndoStack();
+		return GetEditorMenuTarget((global::ek*)((IntPtr)self + 4)).ShouldUpdateUndoStack();
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorMenuInteropNative
@@ -174,56 +174,56 @@ unsafe partial class Module1
 		}
 		// currentOperationIndex is passed through unchanged. It is not checked against
 		// undoEntries.Count here, so any range rule belongs to the receiver.
-		cvb((global::ek*)((IntPtr)self + 4)).UpdateUndoStack(undoEntries, currentOperationIndex);
+		GetEditorMenuTarget((global::ek*)((IntPtr)self + 4)).UpdateUndoStack(undoEntries, currentOperationIndex);
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelSetLockToolsSize(global::GeneratedClasses.CTopPanelInterop* self, [MarshalAs(UnmanagedType.U1)] bool bLock)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).SetLockToolsSize(bLock);
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).SetLockToolsSize(bLock);
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool TopPanelGetLockToolsSize(global::GeneratedClasses.CTopPanelInterop* self)
 	{
-		return cuw((global::ej*)((IntPtr)self + 4)).GetLockToolsSize();
+		return GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).GetLockToolsSize();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelEnableInProductNotifications(global::GeneratedClasses.CTopPanelInterop* self, global::GeneratedClasses.CInProductNotificationsConfig* config)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).EnableInProductNotifications(ddc(config));
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).EnableInProductNotifications(ddc(config));
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelDisableInProductNotifications(global::GeneratedClasses.CTopPanelInterop* self)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).DisableInProductNotifications();
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).DisableInProductNotifications();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelShowBlockedByMobileTransferPopup(global::GeneratedClasses.CTopPanelInterop* self)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).ShowBlockedByMobileTransferPopup();
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).ShowBlockedByMobileTransferPopup();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelRegistrationChanged(global::GeneratedClasses.CTopPanelInterop* self)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).RegistrationChanged();
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).RegistrationChanged();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelUpdateOnboardingCheckedStates(global::GeneratedClasses.CTopPanelInterop* self)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).UpdateOnboardingCheckedStates();
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).UpdateOnboardingCheckedStates();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelDrawObjectCreated(global::GeneratedClasses.CTopPanelInterop* self)
 	{
-		cuw((global::ej*)((IntPtr)self + 4)).DrawObjectCreated();
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).DrawObjectCreated();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -231,7 +231,7 @@ unsafe partial class Module1
 	{
 		// The root is cast to IPanelInterop to reach the panel members. The object stored in this
 		// root must implement that interface, or the cast throws InvalidCastException.
-		return ((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).GetPanelOrientation();
+		return ((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).GetPanelOrientation();
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -240,7 +240,7 @@ unsafe partial class Module1
 		// The native size is converted to a WPF Size before the call, so the panel never holds the
 		// native struct.
 		System.Windows.Size managedSize = ddc(*size);
-		((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).SetSize(managedSize);
+		((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).SetSize(managedSize);
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -250,7 +250,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static CSize* TopPanelGetSize(global::GeneratedClasses.CTopPanelInterop* self, CSize* result)
 	{
-		System.Windows.Size panelSize = ((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).GetSize();
+		System.Windows.Size panelSize = ((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).GetSize();
 		ddb(result, panelSize);
 		return result;
 	}
@@ -259,7 +259,7 @@ unsafe partial class Module1
 	internal static void TopPanelCreatePanelContainer(global::GeneratedClasses.CTopPanelInterop* self, void* parent)
 	{
 		IntPtr parentHandle = (IntPtr)parent;
-		((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).CreatePanelContainer(parentHandle);
+		((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).CreatePanelContainer(parentHandle);
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -269,7 +269,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void TopPanelSetPanelController(global::GeneratedClasses.CTopPanelInterop* self, global::GeneratedClasses.IPanelController* controller)
 	{
-		((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).SetPanelController(new ManagedPanelControllerParameterWrapper(controller));
+		((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).SetPanelController(new ManagedPanelControllerParameterWrapper(controller));
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -285,7 +285,7 @@ unsafe partial class Module1
 		wParamValue = (IntPtr)wParam;
 		lParamValue = (IntPtr)lParam;
 		windowHandle = (IntPtr)hwnd;
-		return((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).TranslateAccel(windowHandle, message, lParamValue, wParamValue, pt_x, pt_y, time);
+		return((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).TranslateAccel(windowHandle, message, lParamValue, wParamValue, pt_x, pt_y, time);
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -299,7 +299,7 @@ unsafe partial class Module1
 		wParamValue = (IntPtr)wParam;
 		lParamValue = (IntPtr)lParam;
 		windowHandle = (IntPtr)hwnd;
-		return((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).TranslateChar(windowHandle, message, lParamValue, wParamValue, pt_x, pt_y, time);
+		return((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).TranslateChar(windowHandle, message, lParamValue, wParamValue, pt_x, pt_y, time);
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -313,7 +313,7 @@ unsafe partial class Module1
 		wParamValue = (IntPtr)wParam;
 		lParamValue = (IntPtr)lParam;
 		windowHandle = (IntPtr)hwnd;
-		return((global::Panels.IPanelInterop)cuw((global::ej*)((IntPtr)self + 4))).OnMnemonic(windowHandle, message, lParamValue, wParamValue, pt_x, pt_y, time);
+		return((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).OnMnemonic(windowHandle, message, lParamValue, wParamValue, pt_x, pt_y, time);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
@@ -339,31 +339,31 @@ unsafe partial class Module1
 			index = index + 1;
 			count = *(int*)((IntPtr)quickEffectsGallery + 8);
 		}
-		cur((global::ei*)((IntPtr)self + 4)).LoadQuickEffectsGallery(quickEffects);
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).LoadQuickEffectsGallery(quickEffects);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetColorReplacementProps(global::GeneratedClasses.CEffectsInterop* self, global::GeneratedClasses.CEffectSettingsColorReplacement* effectSettingsColorReplacement)
 	{
-		cur((global::ei*)((IntPtr)self + 4)).SetColorReplacementProps(ddc(effectSettingsColorReplacement));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetColorReplacementProps(ddc(effectSettingsColorReplacement));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetSpotlightMagnifyProps(global::GeneratedClasses.CEffectsInterop* self, global::GeneratedClasses.CEffectSettingsSpotlightMagnify* spotlightMagnifyProps)
 	{
-		cur((global::ei*)((IntPtr)self + 4)).SetSpotlightMagnifyProps(ddc(spotlightMagnifyProps));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetSpotlightMagnifyProps(ddc(spotlightMagnifyProps));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetWatermarkFilePath(global::GeneratedClasses.CEffectsInterop* self, global::ATL.ck* filePath)
 	{
-		cur((global::ei*)((IntPtr)self + 4)).SetWatermarkFilePath(bwt(filePath));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetWatermarkFilePath(bwt(filePath));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetWatermarkProps(global::GeneratedClasses.CEffectsInterop* self, global::GeneratedClasses.CEffectSettingsWatermark* props)
 	{
-		cur((global::ei*)((IntPtr)self + 4)).SetWatermarkProps(ddc(props));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetWatermarkProps(ddc(props));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorProgressBarNative
@@ -372,7 +372,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void ProgressBarShow(global::GeneratedClasses.CEditorProgressBar* self, global::GeneratedClasses.IEditorProgressBarController* controller, global::ATL.ck* title, [MarshalAs(UnmanagedType.U1)] bool modal)
 	{
-		cum((global::eh*)((IntPtr)self + 4)).Show(new ManagedEditorProgressBarControllerParameterWrapper(controller), bwt(title), modal);
+		GetProgressBarTarget((global::eh*)((IntPtr)self + 4)).Show(new ManagedEditorProgressBarControllerParameterWrapper(controller), bwt(title), modal);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorProgressBarNative
@@ -381,25 +381,25 @@ unsafe partial class Module1
 	{
 		// The return value is handed straight back to native code, which decides what to do with
 		// it.
-		return cum((global::eh*)((IntPtr)self + 4)).UpdateProgressPercent(newValue);
+		return GetProgressBarTarget((global::eh*)((IntPtr)self + 4)).UpdateProgressPercent(newValue);
 	}
 	#endregion
 	#region wrapper method for calls originating in CDocumentSizeInteropNative
 	internal static void DocumentSizeHideDimensions(global::GeneratedClasses.CDocumentSizeInterop* self)
 	{
-		cuh((global::eg*)((IntPtr)self + 4)).HideDimensions();
+		GetDocumentSizeTarget((global::eg*)((IntPtr)self + 4)).HideDimensions();
 	}
 	#endregion
 	#region wrapper method for calls originating in CDocumentSizeInteropNative
 	internal static void DocumentSizeSetDocDimensions(global::GeneratedClasses.CDocumentSizeInterop* self, int width, int height)
 	{
-		cuh((global::eg*)((IntPtr)self + 4)).SetDocDimensions(width, height);
+		GetDocumentSizeTarget((global::eg*)((IntPtr)self + 4)).SetDocDimensions(width, height);
 	}
 	#endregion
 	#region wrapper method for calls originating in CDocumentSizeInteropNative
 	internal static void DocumentSizeUpdateSizeParameters(global::GeneratedClasses.CDocumentSizeInterop* self, global::GeneratedEnums.SizeUnits.SizeUnits sizeUnits, Int32 dpi, [MarshalAs(UnmanagedType.U1)] bool bKeepAspectRatio, [MarshalAs(UnmanagedType.U1)] bool bResample)
 	{
-		cuh((global::eg*)((IntPtr)self + 4)).UpdateSizeParameters(sizeUnits, dpi, bKeepAspectRatio, bResample);
+		GetDocumentSizeTarget((global::eg*)((IntPtr)self + 4)).UpdateSizeParameters(sizeUnits, dpi, bKeepAspectRatio, bResample);
 	}
 	#endregion
 	#region wrapper method for calls originating in CDeleteFileDialogNative
@@ -409,14 +409,14 @@ unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool DeleteFileDialogShowDeleteDialog(global::GeneratedClasses.CDeleteFileDialog* self, Int32 numFiles, [MarshalAs(UnmanagedType.U1)] bool recyclingBin, [MarshalAs(UnmanagedType.U1)] bool removeFromLibrary)
 	{
-		return cuc((global::ef*)((IntPtr)self + 4)).ShowDeleteDialog(numFiles, recyclingBin, removeFromLibrary);
+		return GetDeleteFileDialogTarget((global::ef*)((IntPtr)self + 4)).ShowDeleteDialog(numFiles, recyclingBin, removeFromLibrary);
 	}
 	#endregion
 	#region wrapper method for calls originating in CDeleteFileDialogNative
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool DeleteFileDialogDoNotPromptAgain(global::GeneratedClasses.CDeleteFileDialog* self)
 	{
-		return cuc((global::ef*)((IntPtr)self + 4)).DoNotPromptAgain();
+		return GetDeleteFileDialogTarget((global::ef*)((IntPtr)self + 4)).DoNotPromptAgain();
 	}
 	#endregion
 	#region wrapper method for calls originating in CCreateGifDialogNative
@@ -426,7 +426,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void CreateGifDialogShow(global::GeneratedClasses.CCreateGifDialog* self, global::GeneratedClasses.ICreateGifDialogController* controller, global::GeneratedEnums.GifOptimizeType.GifOptimizeType gifType, Int32 frameRate, [MarshalAs(UnmanagedType.U1)] bool enableDithering, [MarshalAs(UnmanagedType.U1)] bool fadeToBlack, [MarshalAs(UnmanagedType.U1)] bool loopingEnabled, Double sourceWidth, Double sourceHeight)
 	{
-		ctx((global::ee*)((IntPtr)self + 4)).Show(new ManagedCreateGifDialogControllerParameterWrapper(controller), gifType, frameRate, enableDithering, fadeToBlack, loopingEnabled, sourceWidth, sourceHeight);
+		GetCreateGifDialogTarget((global::ee*)((IntPtr)self + 4)).Show(new ManagedCreateGifDialogControllerParameterWrapper(controller), gifType, frameRate, enableDithering, fadeToBlack, loopingEnabled, sourceWidth, sourceHeight);
 	}
 	#endregion
 	#region wrapper method for calls originating in msclr interop buffer
@@ -465,7 +465,7 @@ unsafe partial class Module1
 	{
 		// The gcroot itself is the handle slot here, with no 4-byte offset, unlike the wrapper
 		// methods above, which reach the root inside a larger native object.
-		return ctx((global::ee*)self);
+		return GetCreateGifDialogTarget((global::ee*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
@@ -473,7 +473,7 @@ unsafe partial class Module1
 	{
 		// Assignment replaces the managed target of an existing root. The root must already have
 		// been constructed.
-		czm(self, _right);
+		ResetCreateGifDialogRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -491,13 +491,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.DeleteFileDialog.IDeleteFileDialog GetDeleteFileDialogRoot(global::msclr.cy* self)
 	{
-		return cuc((global::ef*)self);
+		return GetDeleteFileDialogTarget((global::ef*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.cy* AssignDeleteFileDialogRoot(global::msclr.cy* self, global::EditorDotNet.DeleteFileDialog.IDeleteFileDialog _right)
 	{
-		czn(self, _right);
+		ResetDeleteFileDialogRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -512,13 +512,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.DocumentSize.IDocumentSizeInterop GetDocumentSizeRoot(global::msclr.cz* self)
 	{
-		return cuh((global::eg*)self);
+		return GetDocumentSizeTarget((global::eg*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.cz* AssignDocumentSizeRoot(global::msclr.cz* self, global::EditorDotNet.DocumentSize.IDocumentSizeInterop _right)
 	{
-		czo(self, _right);
+		ResetDocumentSizeRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -533,13 +533,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.EditorProgressBar.IEditorProgressBar GetProgressBarRoot(global::msclr.da* self)
 	{
-		return cum((global::eh*)self);
+		return GetProgressBarTarget((global::eh*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.da* AssignProgressBarRoot(global::msclr.da* self, global::EditorDotNet.EditorProgressBar.IEditorProgressBar _right)
 	{
-		czp(self, _right);
+		ResetProgressBarRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -554,13 +554,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.Effects.IEffectsInterop GetEffectsRoot(global::msclr.db* self)
 	{
-		return cur((global::ei*)self);
+		return GetEffectsTarget((global::ei*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.db* AssignEffectsRoot(global::msclr.db* self, global::EditorDotNet.Effects.IEffectsInterop _right)
 	{
-		czq(self, _right);
+		ResetEffectsRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -575,13 +575,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.TopPanel.ITopPanelInterop GetTopPanelRoot(global::msclr.dd* self)
 	{
-		return cuw((global::ej*)self);
+		return GetTopPanelTarget((global::ej*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dd* AssignTopPanelRoot(global::msclr.dd* self, global::EditorDotNet.TopPanel.ITopPanelInterop _right)
 	{
-		czr(self, _right);
+		ResetTopPanelRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -596,13 +596,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.TopPanel.IEditorMenuInterop GetEditorMenuRoot(global::msclr.de* self)
 	{
-		return cvb((global::ek*)self);
+		return GetEditorMenuTarget((global::ek*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.de* AssignEditorMenuRoot(global::msclr.de* self, global::EditorDotNet.TopPanel.IEditorMenuInterop _right)
 	{
-		czs(self, _right);
+		ResetEditorMenuRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -617,13 +617,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.Translation.ITranslationInterop GetTranslationRoot(global::msclr.df* self)
 	{
-		return cvg((global::el*)self);
+		return GetTranslationTarget((global::el*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.df* AssignTranslationRoot(global::msclr.df* self, global::EditorDotNet.Translation.ITranslationInterop _right)
 	{
-		czt(self, _right);
+		ResetTranslationRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -638,13 +638,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.Utils.IEditorStateManagerInterop GetEditorStateManagerRoot(global::msclr.dg* self)
 	{
-		return cvl((global::em*)self);
+		return GetEditorStateManagerTarget((global::em*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dg* AssignEditorStateManagerRoot(global::msclr.dg* self, global::EditorDotNet.Utils.IEditorStateManagerInterop _right)
 	{
-		czu(self, _right);
+		ResetEditorStateManagerRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -659,13 +659,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.Utils.IWindowCommandManagerInterop GetWindowCommandManagerRoot(global::msclr.dh* self)
 	{
-		return cvq((global::en*)self);
+		return GetWindowCommandManagerTarget((global::en*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dh* AssignWindowCommandManagerRoot(global::msclr.dh* self, global::EditorDotNet.Utils.IWindowCommandManagerInterop _right)
 	{
-		czv(self, _right);
+		ResetWindowCommandManagerRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -680,13 +680,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.SidePanel.ISidePanelInterop GetSidePanelRoot(global::msclr.di* self)
 	{
-		return cvv((global::eo*)self);
+		return GetSidePanelTarget((global::eo*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.di* AssignSidePanelRoot(global::msclr.di* self, global::EditorDotNet.SidePanel.ISidePanelInterop _right)
 	{
-		czw(self, _right);
+		ResetSidePanelRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -701,13 +701,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.Options.IEditorOptionsInterop GetEditorOptionsRoot(global::msclr.dj* self)
 	{
-		return cwa((global::ep*)self);
+		return GetEditorOptionsTarget((global::ep*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dj* AssignEditorOptionsRoot(global::msclr.dj* self, global::EditorDotNet.Options.IEditorOptionsInterop _right)
 	{
-		czx(self, _right);
+		ResetEditorOptionsRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -722,13 +722,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.DetailsView.IDetailsView GetDetailsViewRoot(global::msclr.dk* self)
 	{
-		return cwf((global::eq*)self);
+		return GetDetailsViewTarget((global::eq*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dk* AssignDetailsViewRoot(global::msclr.dk* self, global::EditorDotNet.DetailsView.IDetailsView _right)
 	{
-		czy(self, _right);
+		ResetDetailsViewRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -743,13 +743,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.NewImageDialog.INewImageDialog GetNewImageDialogRoot(global::msclr.dl* self)
 	{
-		return cwk((global::er*)self);
+		return GetNewImageDialogTarget((global::er*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dl* AssignNewImageDialogRoot(global::msclr.dl* self, global::EditorDotNet.NewImageDialog.INewImageDialog _right)
 	{
-		czz(self, _right);
+		ResetNewImageDialogRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -764,13 +764,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.Tagging.ITaggingInterop GetTaggingRoot(global::msclr.dm* self)
 	{
-		return cwp((global::es*)self);
+		return GetTaggingTarget((global::es*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dm* AssignTaggingRoot(global::msclr.dm* self, global::EditorDotNet.Tagging.ITaggingInterop _right)
 	{
-		daa(self, _right);
+		ResetTaggingRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -785,13 +785,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.IThemeManagerInterop GetThemeManagerRoot(global::msclr.dn* self)
 	{
-		return cwu((global::et*)self);
+		return GetThemeManagerTarget((global::et*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dn* AssignThemeManagerRoot(global::msclr.dn* self, global::EditorDotNet.IThemeManagerInterop _right)
 	{
-		dab(self, _right);
+		ResetThemeManagerRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -806,13 +806,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.IInteropToolGalleryManager GetToolGalleryManagerRoot(global::msclr.dp* self)
 	{
-		return cwz((global::eu*)self);
+		return GetToolGalleryManagerTarget((global::eu*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dp* AssignToolGalleryManagerRoot(global::msclr.dp* self, global::EditorDotNet.IInteropToolGalleryManager _right)
 	{
-		dac(self, _right);
+		ResetToolGalleryManagerRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -827,13 +827,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.IQuickstylesPaintProperties GetQuickstylesPaintPropertiesRoot(global::msclr.dq* self)
 	{
-		return cxe((global::ev*)self);
+		return GetQuickstylesPaintPropertiesTarget((global::ev*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dq* AssignQuickstylesPaintPropertiesRoot(global::msclr.dq* self, global::EditorDotNet.IQuickstylesPaintProperties _right)
 	{
-		dad(self, _right);
+		ResetQuickstylesPaintPropertiesRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -848,13 +848,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.IInteropContextMenu GetContextMenuRoot(global::msclr.dr* self)
 	{
-		return cxj((global::ew*)self);
+		return GetContextMenuTarget((global::ew*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dr* AssignContextMenuRoot(global::msclr.dr* self, global::EditorDotNet.IInteropContextMenu _right)
 	{
-		dae(self, _right);
+		ResetContextMenuRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -869,13 +869,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.ITextFloaty GetTextFloatyRoot(global::msclr.ds* self)
 	{
-		return cxo((global::ex*)self);
+		return GetTextFloatyTarget((global::ex*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.ds* AssignTextFloatyRoot(global::msclr.ds* self, global::EditorDotNet.ITextFloaty _right)
 	{
-		daf(self, _right);
+		ResetTextFloatyRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -890,13 +890,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.IPaintControlPropertiesInterop GetPaintControlPropertiesRoot(global::msclr.dt* self)
 	{
-		return cxt((global::ey*)self);
+		return GetPaintControlPropertiesTarget((global::ey*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dt* AssignPaintControlPropertiesRoot(global::msclr.dt* self, global::EditorDotNet.IPaintControlPropertiesInterop _right)
 	{
-		dag(self, _right);
+		ResetPaintControlPropertiesRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -911,13 +911,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.IPaintPropertiesInterop GetPaintPropertiesRoot(global::msclr.du* self)
 	{
-		return cxy((global::ez*)self);
+		return GetPaintPropertiesTarget((global::ez*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.du* AssignPaintPropertiesRoot(global::msclr.du* self, global::EditorDotNet.IPaintPropertiesInterop _right)
 	{
-		dah(self, _right);
+		ResetPaintPropertiesRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -932,13 +932,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorDotNet.ICropFloaty GetCropFloatyRoot(global::msclr.dv* self)
 	{
-		return cyd((global::fa*)self);
+		return GetCropFloatyTarget((global::fa*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dv* AssignCropFloatyRoot(global::msclr.dv* self, global::EditorDotNet.ICropFloaty _right)
 	{
-		dai(self, _right);
+		ResetCropFloatyRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -953,13 +953,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::EditorShareManager.IEditorShareManagerInterop GetShareManagerRoot(global::msclr.dw* self)
 	{
-		return cyi((global::fb*)self);
+		return GetShareManagerTarget((global::fb*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dw* AssignShareManagerRoot(global::msclr.dw* self, global::EditorShareManager.IEditorShareManagerInterop _right)
 	{
-		daj(self, _right);
+		ResetShareManagerRoot(self, _right);
 		return self;
 	}
 	#endregion
@@ -974,13 +974,13 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::VideoPlaybackControls.IVideoPlaybackInterop GetVideoPlaybackRoot(global::msclr.dx* self)
 	{
-		return cyn((global::fc*)self);
+		return GetVideoPlaybackTarget((global::fc*)self);
 	}
 	#endregion
 	#region wrapper method for calls originating in gcroot.h
 	internal static global::msclr.dx* AssignVideoPlaybackRoot(global::msclr.dx* self, global::VideoPlaybackControls.IVideoPlaybackInterop _right)
 	{
-		dak(self, _right);
+		ResetVideoPlaybackRoot(self, _right);
 		return self;
 	}
 	#endregion
