@@ -85,7 +85,7 @@ static unsafe class Program
         Of<EditorShareManager.IEditorShareManagerInterop>().Answers["ShowSelectProgramOutputDialog"] =
             new SnagitCommonDotNet.ProgramOutput.ProgramOutputSettings { DisplayName = "Paint", Executable = "paint.exe", Parameters = "%1", IsImageOutput = true };
         CProgramOutputSettings* output = share->Vtbl->ShowSelectProgramOutputDialog(share);
-        Print<EditorShareManager.IEditorShareManagerInterop>("CEditorShareManagerInterop", $"native settings {{{Module1.bwt(&output->DisplayName)}, {Module1.bwt(&output->Executable)}, {Module1.bwt(&output->Parameters)}, image {output->IsImageOutput}, video {output->IsVideoOutput}}}");
+        Print<EditorShareManager.IEditorShareManagerInterop>("CEditorShareManagerInterop", $"native settings {{{Module1.StringFromCString(&output->DisplayName)}, {Module1.StringFromCString(&output->Executable)}, {Module1.StringFromCString(&output->Parameters)}, image {output->IsImageOutput}, video {output->IsVideoOutput}}}");
 
         var crop = (CCropFloaty*)Module1.CreateCropFloaty();
         crop->Vtbl->Show(crop, true, 10, 20);

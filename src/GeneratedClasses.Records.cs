@@ -404,7 +404,7 @@ namespace GeneratedClasses
 
     // ---- Effect settings: vtable slot 0, effect type 4, then the effect's own fields ----
 
-    /// <summary>The base record (8 bytes), sent for a type no ddb branch matches.</summary>
+    /// <summary>The base record (8 bytes), sent for a type no ToNative branch matches.</summary>
     [StructLayout(LayoutKind.Explicit, Size = 8)]
     public struct CEffectSettings
     {
@@ -536,7 +536,7 @@ namespace GeneratedClasses
         [FieldOffset(8)] public CColorReplacementList ColorReplacements;
     }
 
-    /// <summary>32 bytes as ddb allocates it: colours 4 and 8, mode 12, accuracy 16 (each under two names).</summary>
+    /// <summary>32 bytes as ToNative allocates it: colours 4 and 8, mode 12, accuracy 16 (each under two names).</summary>
     [StructLayout(LayoutKind.Explicit, Size = 32)]
     public unsafe struct CEffectColorReplacement
     {

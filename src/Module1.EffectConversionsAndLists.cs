@@ -4,15 +4,15 @@ internal unsafe partial class Module1
     /// <summary>
     /// Old and new colors are converted on their own and may come back null.
     /// </summary>
-    internal static SnagitCommonDotNet.EffectVms.EffectColorReplacement ddc(GeneratedClasses.CEffectColorReplacement* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectColorReplacement ToManaged(GeneratedClasses.CEffectColorReplacement* source)
     {
         if (source == null)
         {
             return null;
         }
         SnagitCommonDotNet.EffectVms.EffectColorReplacement ptr = new SnagitCommonDotNet.EffectVms.EffectColorReplacement();
-        ptr.OldColor = ddc(source->OldColor);
-        ptr.NewColor = ddc(source->NewColor);
+        ptr.OldColor = ToManaged(source->OldColor);
+        ptr.NewColor = ToManaged(source->NewColor);
         ptr.ColorReplacementMode = (SnagitCommonDotNet.EffectVms.ColorReplacementMode)source->ColorReplacementMode_;
         ptr.ColorAccuracy = source->ColorAccuracy_;
         return ptr;
@@ -23,7 +23,7 @@ internal unsafe partial class Module1
     /// null source gives null. The nested border and shadow are converted recursively, so each gets
     /// its own native allocation.
     /// </summary>
-    internal static GeneratedClasses.CEffectSettingsEdge* ddb(SnagitCommonDotNet.EffectVms.EffectSettingsEdge source)
+    internal static GeneratedClasses.CEffectSettingsEdge* ToNative(SnagitCommonDotNet.EffectVms.EffectSettingsEdge source)
     {
         if (source == null)
         {
@@ -71,8 +71,8 @@ internal unsafe partial class Module1
             }
         }
         ptr->BevelDirection = (GeneratedEnums.Direction.Direction)source.BevelDirection;
-        ptr->Border = ddb(source.Border);
-        ptr->Shadow = ddb(source.Shadow);
+        ptr->Border = ToNative(source.Border);
+        ptr->Shadow = ToNative(source.Shadow);
         ptr->EffectType = (GeneratedEnums.EditorEffectEnums.EffectType)source.EffectType;
         return ptr;
     }
@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     /// Builds a managed edge-settings object from native data. SizeMaximum and EffectType are not
     /// copied back, so a round trip keeps only what the managed defaults hold for them.
     /// </summary>
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsEdge ddc(GeneratedClasses.CEffectSettingsEdge* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsEdge ToManaged(GeneratedClasses.CEffectSettingsEdge* source)
     {
         if (source == null)
         {
@@ -107,8 +107,8 @@ internal unsafe partial class Module1
             }
         }
         ptr.BevelDirection = (WPFCommonControls.Direction)source->BevelDirection;
-        ptr.Border = ddc(source->Border);
-        ptr.Shadow = ddc(source->Shadow);
+        ptr.Border = ToManaged(source->Border);
+        ptr.Shadow = ToManaged(source->Shadow);
         return ptr;
     }
 
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
     /// Native filter settings are built with the same allocate, construct and free-on-failure
     /// pattern, in a 16-byte block.
     /// </summary>
-    internal static GeneratedClasses.CEffectSettingsFilter* ddb(SnagitCommonDotNet.EffectVms.EffectSettingsFilter source)
+    internal static GeneratedClasses.CEffectSettingsFilter* ToNative(SnagitCommonDotNet.EffectVms.EffectSettingsFilter source)
     {
         if (source == null)
         {
@@ -154,7 +154,7 @@ internal unsafe partial class Module1
     /// EffectType is not copied into the managed object, here or in the other native-to-managed
     /// converters.
     /// </summary>
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsFilter ddc(GeneratedClasses.CEffectSettingsFilter* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsFilter ToManaged(GeneratedClasses.CEffectSettingsFilter* source)
     {
         if (source == null)
         {
@@ -169,7 +169,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Rotation settings use a 16-byte block and the same construction guard.
     /// </summary>
-    internal static GeneratedClasses.CEffectSettingsRotation* ddb(SnagitCommonDotNet.EffectVms.EffectSettingsRotation source)
+    internal static GeneratedClasses.CEffectSettingsRotation* ToNative(SnagitCommonDotNet.EffectVms.EffectSettingsRotation source)
     {
         if (source == null)
         {
@@ -203,7 +203,7 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsRotation ddc(GeneratedClasses.CEffectSettingsRotation* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsRotation ToManaged(GeneratedClasses.CEffectSettingsRotation* source)
     {
         if (source == null)
         {
@@ -217,7 +217,7 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    internal static GeneratedClasses.CEffectSettingsScale* ddb(SnagitCommonDotNet.EffectVms.EffectSettingsScale source)
+    internal static GeneratedClasses.CEffectSettingsScale* ToNative(SnagitCommonDotNet.EffectVms.EffectSettingsScale source)
     {
         if (source == null)
         {
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsScale ddc(GeneratedClasses.CEffectSettingsScale* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsScale ToManaged(GeneratedClasses.CEffectSettingsScale* source)
     {
         if (source == null)
         {
@@ -272,7 +272,7 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    internal static GeneratedClasses.CEffectSettingsShadow* ddb(SnagitCommonDotNet.EffectVms.EffectSettingsShadow source)
+    internal static GeneratedClasses.CEffectSettingsShadow* ToNative(SnagitCommonDotNet.EffectVms.EffectSettingsShadow source)
     {
         if (source == null)
         {
@@ -303,13 +303,13 @@ internal unsafe partial class Module1
             }
         }
         ptr->Size = source.Size;
-        ptr->Color = ddb(source.Color);
+        ptr->Color = ToNative(source.Color);
         ptr->Direction = (GeneratedEnums.Direction.Direction)source.Direction;
         ptr->EffectType = (GeneratedEnums.EditorEffectEnums.EffectType)source.EffectType;
         return ptr;
     }
 
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsShadow ddc(GeneratedClasses.CEffectSettingsShadow* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsShadow ToManaged(GeneratedClasses.CEffectSettingsShadow* source)
     {
         if (source == null)
         {
@@ -317,12 +317,12 @@ internal unsafe partial class Module1
         }
         SnagitCommonDotNet.EffectVms.EffectSettingsShadow ptr = new SnagitCommonDotNet.EffectVms.EffectSettingsShadow();
         ptr.Size = source->Size;
-        ptr.Color = ddc(source->Color);
+        ptr.Color = ToManaged(source->Color);
         ptr.Direction = (WPFCommonControls.Direction)source->Direction;
         return ptr;
     }
 
-    internal static GeneratedClasses.CEffectSettingsTrim* ddb(SnagitCommonDotNet.EffectVms.EffectSettingsTrim source)
+    internal static GeneratedClasses.CEffectSettingsTrim* ToNative(SnagitCommonDotNet.EffectVms.EffectSettingsTrim source)
     {
         if (source == null)
         {
@@ -361,7 +361,7 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsTrim ddc(GeneratedClasses.CEffectSettingsTrim* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsTrim ToManaged(GeneratedClasses.CEffectSettingsTrim* source)
     {
         if (source == null)
         {
@@ -377,18 +377,18 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Native watermark settings to managed; ddb(EffectSettingsWatermark) in Module1.Records.cs is the
+    /// Native watermark settings to managed; ToNative(EffectSettingsWatermark) in Module1.Records.cs is the
     /// other direction. The file path goes through the string converter, and every numeric flag is
     /// read as a boolean.
     /// </summary>
-    internal static SnagitCommonDotNet.EffectVms.EffectSettingsWatermark ddc(GeneratedClasses.CEffectSettingsWatermark* source)
+    internal static SnagitCommonDotNet.EffectVms.EffectSettingsWatermark ToManaged(GeneratedClasses.CEffectSettingsWatermark* source)
     {
         if (source == null)
         {
             return null;
         }
         SnagitCommonDotNet.EffectVms.EffectSettingsWatermark ptr = new SnagitCommonDotNet.EffectVms.EffectSettingsWatermark();
-        ptr.FilePath = bwt(&source->FilePath);
+        ptr.FilePath = StringFromCString(&source->FilePath);
         ptr.HorizontalOffset = source->HorizontalOffset;
         ptr.VerticalOffset = source->VerticalOffset;
         ptr.ImageScale = source->ImageScale;
@@ -398,7 +398,7 @@ internal unsafe partial class Module1
         ptr.Overlay = Convert.ToBoolean(source->Overlay);
         ptr.SmoothScale = Convert.ToBoolean(source->SmoothScale);
         ptr.UseTransparentColor = Convert.ToBoolean(source->UseTransparentColor);
-        ptr.TransparentColor = ddc(source->TransparentColor);
+        ptr.TransparentColor = ToManaged(source->TransparentColor);
         return ptr;
     }
 

@@ -598,7 +598,7 @@ internal partial class Module1 {
     {
     }
 
-    unsafe internal static CIntListContainer* ddb(Zoom.IntListContainer source)
+    unsafe internal static CIntListContainer* ToNative(Zoom.IntListContainer source)
     {
         if (source == null)
         {
@@ -649,7 +649,7 @@ internal partial class Module1 {
         return returnValue;
     }
 
-    unsafe internal static Zoom.IntListContainer ddc(CIntListContainer* source)
+    unsafe internal static Zoom.IntListContainer ToManaged(CIntListContainer* source)
     {
         if (source == null)
         {
@@ -688,7 +688,7 @@ internal partial class Module1 {
         return returnValue;
     }
 
-    unsafe internal static EditorDotNet.InteropMenuItem ddc(CInteropMenuItem* source)
+    unsafe internal static EditorDotNet.InteropMenuItem ToManaged(CInteropMenuItem* source)
     {
         if (source == null)
         {
@@ -697,7 +697,7 @@ internal partial class Module1 {
         EditorDotNet.InteropMenuItem returnValue = new EditorDotNet.InteropMenuItem();
         returnValue.Id = source->cim4;
         // Header is the string 8 bytes into the native item.
-        returnValue.Header = bwt((ATL.ck*)((int)(source)+ 8));
+        returnValue.Header = StringFromCString((ATL.ck*)((int)(source)+ 8));
         returnValue.Enabled = source->cim12 != 0;
         returnValue.Checked = source->cim13 != 0;
         if((returnValue.Children == null))
@@ -721,7 +721,7 @@ internal partial class Module1 {
                     CInteropMenuItem** value = ((CInteropMenuItem**)source->cim16.cm4 + count);
                     // Children are converted recursively, so each nested menu item becomes its own
                     // managed subtree; a null child pointer becomes a null entry.
-                    returnValue.Children.Add(ddc(*(value)));
+                    returnValue.Children.Add(ToManaged(*(value)));
                     count++;
                 }
                 while (count < source->cim24);
@@ -730,7 +730,7 @@ internal partial class Module1 {
         return returnValue;
     }
 
-    unsafe internal static EditorDotNet.Tagging.TagList ddc(CTagList* source)
+    unsafe internal static EditorDotNet.Tagging.TagList ToManaged(CTagList* source)
     {
         if (source == null)
         {
@@ -756,7 +756,7 @@ internal partial class Module1 {
                     // Each tag is a native string element, so the address of the element is passed
                     // rather than a pointer read from it.
                     ATL.ck* value = ((ATL.ck*)source->tl4.cl4 + count);
-                    returnValue.Tags.Add(bwt(value));
+                    returnValue.Tags.Add(StringFromCString(value));
                     count++;
                 }
                 while (count < source->tl12);
@@ -766,7 +766,7 @@ internal partial class Module1 {
         return returnValue;
     }
 
-    unsafe internal static EditorDotNet.DetailsView.InteropDetailsItem ddc(CInteropDetailsItem* source)
+    unsafe internal static EditorDotNet.DetailsView.InteropDetailsItem ToManaged(CInteropDetailsItem* source)
     {
         if (source == null)
         {
@@ -774,19 +774,19 @@ internal partial class Module1 {
         }
         EditorDotNet.DetailsView.InteropDetailsItem returnValue = new EditorDotNet.DetailsView.InteropDetailsItem();
         // Header and Detail are the strings at offsets 4 and 8 of the native item.
-        returnValue.Header = bwt((ATL.ck*)((int)(source)+ 4));
-        returnValue.Detail = bwt((ATL.ck*)((int)(source)+ 8));
+        returnValue.Header = StringFromCString((ATL.ck*)((int)(source)+ 4));
+        returnValue.Detail = StringFromCString((ATL.ck*)((int)(source)+ 8));
         return returnValue;
     }
 
-    unsafe internal static EditorDotNet.DetailsView.InteropDetailsList ddc(CInteropDetailsList* source)
+    unsafe internal static EditorDotNet.DetailsView.InteropDetailsList ToManaged(CInteropDetailsList* source)
     {
         if (source == null)
         {
             return null;
         }
         EditorDotNet.DetailsView.InteropDetailsList returnValue = new EditorDotNet.DetailsView.InteropDetailsList();
-        returnValue.DocumentTitle = bwt((ATL.ck*)((int)(source) + 4));
+        returnValue.DocumentTitle = StringFromCString((ATL.ck*)((int)(source) + 4));
         if ((returnValue.Details == null))
         {
             returnValue.Details = new System.Collections.Generic.List<EditorDotNet.DetailsView.InteropDetailsItem>();
@@ -806,7 +806,7 @@ internal partial class Module1 {
                     CInteropDetailsItem** value = ((CInteropDetailsItem**)source->cidl8.cl4 + count);
                     // Null item pointers are added as null entries, keeping positions aligned with
                     // the native list.
-                    returnValue.Details.Add(ddc(*(value)));
+                    returnValue.Details.Add(ToManaged(*(value)));
                     count++;
                 }
                 while (count < source->cidl16);
@@ -816,7 +816,7 @@ internal partial class Module1 {
         return returnValue;
     }
 
-    unsafe internal static EditorDotNet.Options.EditorOptions ddc(CEditorOptions* source)
+    unsafe internal static EditorDotNet.Options.EditorOptions ToManaged(CEditorOptions* source)
     {
         if (source == null)
         {
@@ -835,17 +835,17 @@ internal partial class Module1 {
         returnValue.EmbedImagesInEmail = source->eo19 != 0;
         returnValue.PreventClipboardTransparency = source->eo20 != 0;
         returnValue.EnableSpellCheck = source->eo21 != 0;
-        returnValue.SpellCheckLanguage = bwt((ATL.ck*)((int)(source) + 24));
+        returnValue.SpellCheckLanguage = StringFromCString((ATL.ck*)((int)(source) + 24));
         returnValue.MaxRecentFiles = source->eo28;
         returnValue.ClearTrayOnEditorClose = source->eo32 != 0;
         returnValue.AutosaveImages = source->eo33 != 0;
         returnValue.AutosaveVideos = source->eo34 != 0;
         returnValue.PromptForDelete = source->eo35 != 0;
-        returnValue.DataStoreLocation = bwt((ATL.ck*)((int)(source) + 36));
+        returnValue.DataStoreLocation = StringFromCString((ATL.ck*)((int)(source) + 36));
         returnValue.FlattenPastedImages = source->eo40 != 0;
         returnValue.AllowMobileServer = source->eo41 != 0;
         returnValue.KeepImageDimensions = source->eo42 != 0;
-        returnValue.MobileServerName = bwt((ATL.ck*)((int)(source)+ 44));
+        returnValue.MobileServerName = StringFromCString((ATL.ck*)((int)(source)+ 44));
         returnValue.TrackerbirdOptedIn = source->eo48 != 0;
         returnValue.EditorBackgroundR = source->eo52;
         returnValue.EditorBackgroundG = source->eo56;
@@ -870,7 +870,7 @@ internal partial class Module1 {
                     }
 
                     ATL.ck* value = ((ATL.ck*)source->eo68.cl4 + count);
-                    returnValue.SpellCheckLanguages.Add(bwt(value));
+                    returnValue.SpellCheckLanguages.Add(StringFromCString(value));
                     count++;
                 }
                 while (count < source->eo76);

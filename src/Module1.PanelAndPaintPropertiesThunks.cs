@@ -10,7 +10,7 @@ internal partial class Module1
     /// character buffer from epe. The string is built from exactly that many characters rather than
     /// by scanning for a terminator, so the reported length must match the buffer.
     /// </summary>
-    internal static unsafe string bwt(ck* _from_obj)
+    internal static unsafe string StringFromCString(ck* _from_obj)
     {
         // The length goes through uint before widening to ulong, so it is never negative here. A
         // size of 0 yields an empty string.
@@ -63,11 +63,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe PanelOrientation.PanelOrientation PanelGetPanelOrientation(CPanelInterop* a) { return GetPanelTarget((fg*)((byte*)(a) + 4)).GetPanelOrientation(); }
     /// <summary>
-    /// Converts the native CSize with ddc before handing it to the managed panel.
+    /// Converts the native CSize with ToManaged before handing it to the managed panel.
     /// </summary>
     internal static unsafe void PanelSetSize(CPanelInterop* a, CSize* size)
     {
-        System.Windows.Size windowsSize = ddc(*size);
+        System.Windows.Size windowsSize = ToManaged(*size);
         GetPanelTarget((fg*)((byte*)(a) + 4)).SetSize(windowsSize);
     }
     /// <summary>
@@ -77,7 +77,7 @@ internal partial class Module1
     internal static unsafe CSize* PanelGetSize(CPanelInterop* a, CSize* result)
     {
         System.Windows.Size size = GetPanelTarget((fg*)((byte*)(a) + 4)).GetSize();
-        ddb(result, size);
+        ToNative(result, size);
         return result;
     }
     /// <summary>
@@ -152,7 +152,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void BottomPanelSetSize(CBottomPanelInterop* a, CSize* size)
     {
-        System.Windows.Size windowsSize = ddc(*size);
+        System.Windows.Size windowsSize = ToManaged(*size);
         ((Panels.IPanelInterop)GetBottomPanelTarget((fe*)((byte*)(a) + 4))).SetSize(windowsSize);
     }
     /// <summary>
@@ -161,7 +161,7 @@ internal partial class Module1
     internal static unsafe CSize* BottomPanelGetSize(CBottomPanelInterop* a, CSize* result)
     {
         System.Windows.Size size = ((Panels.IPanelInterop)GetBottomPanelTarget((fe*)((byte*)(a) + 4))).GetSize();
-        ddb(result, size);
+        ToNative(result, size);
         return result;
     }
     internal static unsafe void BottomPanelCreatePanelContainer(CBottomPanelInterop* a, void* parent)
@@ -209,10 +209,10 @@ internal partial class Module1
     internal static unsafe void ZoomSetZoomSliderIndex(CZoomInterop* a, int index) { GetZoomTarget((fd*)((byte*)(a) + 4)).SetZoomSliderIndex(index); }
     internal static unsafe void ZoomSetZoomSliderValue(CZoomInterop* a, int value) { GetZoomTarget((fd*)((byte*)(a) + 4)).SetZoomSliderValue(value); }
     /// <summary>
-    /// The native list container is converted into a managed collection by ddc before the zoom
+    /// The native list container is converted into a managed collection by ToManaged before the zoom
     /// control sees it.
     /// </summary>
-    internal static unsafe void ZoomSetZoomLevels(CZoomInterop* a, CIntListContainer* zoomLevels) { GetZoomTarget((fd*)((byte*)(a) + 4)).SetZoomLevels(ddc(zoomLevels)); }
+    internal static unsafe void ZoomSetZoomLevels(CZoomInterop* a, CIntListContainer* zoomLevels) { GetZoomTarget((fd*)((byte*)(a) + 4)).SetZoomLevels(ToManaged(zoomLevels)); }
     internal static unsafe void ZoomSetZoomModeSnapToTicks(CZoomInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bSnapToTicks) { GetZoomTarget((fd*)((byte*)(a) + 4)).SetZoomModeSnapToTicks(bSnapToTicks); }
     internal static unsafe void ZoomSetShrinkToFit(CZoomInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bShrinkToFit) { GetZoomTarget((fd*)((byte*)(a) + 4)).SetShrinkToFit(bShrinkToFit); }
     /// <summary>
@@ -265,9 +265,9 @@ internal partial class Module1
     internal static unsafe void VideoPlaybackSetIsAnimatedGif(CVideoPlaybackInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isGif) { GetVideoPlaybackTarget((fc*)((byte*)(a) + 4)).SetIsAnimatedGif(isGif); }
     /// <summary>
     /// Shows the program-output dialog and converts its managed result to a native
-    /// CProgramOutputSettings pointer with ddb.
+    /// CProgramOutputSettings pointer with ToNative.
     /// </summary>
-    internal static unsafe CProgramOutputSettings* EditorShareManagerShowSelectProgramOutputDialog(CEditorShareManagerInterop* a) { return ddb(GetShareManagerTarget((fb*)((byte*)(a) + 4)).ShowSelectProgramOutputDialog()); }
+    internal static unsafe CProgramOutputSettings* EditorShareManagerShowSelectProgramOutputDialog(CEditorShareManagerInterop* a) { return ToNative(GetShareManagerTarget((fb*)((byte*)(a) + 4)).ShowSelectProgramOutputDialog()); }
     internal static unsafe void CropFloatyShow(CCropFloaty* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool show, int x, int y) { GetCropFloatyTarget((fa*)((byte*)(a) + 4)).Show(show, x, y); }
     internal static unsafe void PaintPropertiesSetToolMode(CPaintPropertiesInterop* a, ToolMode.ToolMode toolMode) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetToolMode(toolMode); }
     /// <summary>
@@ -288,10 +288,10 @@ internal partial class Module1
     internal static unsafe void PaintPropertiesSetShadowArgb(CPaintPropertiesInterop* a, int alpha, int r, int g, int b) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetShadowArgb(alpha, r, g, b); }
     internal static unsafe void PaintPropertiesSetShadowRgb(CPaintPropertiesInterop* a, int r, int g, int b) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetShadowRgb(r, g, b); }
     /// <summary>
-    /// The native font name is converted with bwt, so an oversized length throws before the setter
-    /// runs.
+    /// The native font name is converted with StringFromCString, so an oversized length throws before
+    /// the setter runs.
     /// </summary>
-    internal static unsafe void PaintPropertiesSetFontFamily(CPaintPropertiesInterop* a, ck* fontFamily) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetFontFamily(bwt(fontFamily)); }
+    internal static unsafe void PaintPropertiesSetFontFamily(CPaintPropertiesInterop* a, ck* fontFamily) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetFontFamily(StringFromCString(fontFamily)); }
     internal static unsafe void PaintPropertiesSetFontSize(CPaintPropertiesInterop* a, int fontSize) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetFontSize(fontSize); }
     internal static unsafe void PaintPropertiesSetToolPadding(CPaintPropertiesInterop* a, int padding) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetToolPadding(padding); }
     internal static unsafe void PaintPropertiesSetToolMaxPadding(CPaintPropertiesInterop* a, int maxPadding) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetToolMaxPadding(maxPadding); }
@@ -311,9 +311,9 @@ internal partial class Module1
     internal static unsafe void PaintPropertiesSetStepStyle(CPaintPropertiesInterop* a, StepStyle.StepStyle style) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStepStyle(style); }
     internal static unsafe void PaintPropertiesSetStepSequenceType(CPaintPropertiesInterop* a, StepSequenceType.StepSequenceType sequenceType) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStepSequenceType(sequenceType); }
     /// <summary>
-    /// The step value is converted with bwt and has the same length limit as the other strings.
+    /// The step value is converted with StringFromCString and has the same length limit as the other strings.
     /// </summary>
-    internal static unsafe void PaintPropertiesSetStepValue(CPaintPropertiesInterop* a, ck* value) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStepValue(bwt(value)); }
+    internal static unsafe void PaintPropertiesSetStepValue(CPaintPropertiesInterop* a, ck* value) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStepValue(StringFromCString(value)); }
     internal static unsafe void PaintPropertiesSetStepSize(CPaintPropertiesInterop* a, int w, int h) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStepSize(w, h); }
     internal static unsafe void PaintPropertiesSetSelectionBold(CPaintPropertiesInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bold) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetSelectionBold(bold); }
     internal static unsafe void PaintPropertiesSetSelectionItalic(CPaintPropertiesInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool italic) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetSelectionItalic(italic); }
@@ -330,9 +330,9 @@ internal partial class Module1
     internal static unsafe void PaintPropertiesSetTolerance(CPaintPropertiesInterop* a, int tolerance) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetTolerance(tolerance); }
     internal static unsafe void PaintPropertiesSetAntialiasing(CPaintPropertiesInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool antialiasing) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetAntialiasing(antialiasing); }
     /// <summary>
-    /// The stamp file name is converted with bwt before it is forwarded.
+    /// The stamp file name is converted with StringFromCString before it is forwarded.
     /// </summary>
-    internal static unsafe void PaintPropertiesSetStampFile(CPaintPropertiesInterop* a, ck* stampFile) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStampFile(bwt(stampFile)); }
+    internal static unsafe void PaintPropertiesSetStampFile(CPaintPropertiesInterop* a, ck* stampFile) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetStampFile(StringFromCString(stampFile)); }
     internal static unsafe void PaintPropertiesSetArrowStartWidth(CPaintPropertiesInterop* a, int newW) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetArrowStartWidth(newW); }
     internal static unsafe void PaintPropertiesSetArrowEndWidth(CPaintPropertiesInterop* a, int newW) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetArrowEndWidth(newW); }
     internal static unsafe void PaintPropertiesSetCalloutGradient(CPaintPropertiesInterop* a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool gradient) { GetPaintPropertiesTarget((ez*)((byte*)(a) + 4)).SetCalloutGradient(gradient); }

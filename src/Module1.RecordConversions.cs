@@ -22,12 +22,12 @@ internal unsafe partial class Module1
     /// Builds the managed undo tree by recursing into each child; a null native entry yields null,
     /// and null children are added to Children as null entries rather than skipped.
     /// </summary>
-    internal static unsafe UndoStackEntry ddc(CUndoStackEntry* source)
+    internal static unsafe UndoStackEntry ToManaged(CUndoStackEntry* source)
     {
         if (source == null)
             return (UndoStackEntry)null;
         UndoStackEntry undoStackEntry = new UndoStackEntry();
-        undoStackEntry.Name = bwt(&source->Name);
+        undoStackEntry.Name = StringFromCString(&source->Name);
         // The fresh entry's Children may already be set by its constructor; it is only created
         // here when missing, so the following null check always passes.
         if (undoStackEntry.Children == null)
@@ -43,7 +43,7 @@ internal unsafe partial class Module1
                 // Children are stored as an array of native-width pointers, so element index lives
                 // at Elements + index; the typed pointer steps by the pointer size (8 bytes here).
                 CUndoStackEntry** undoStackEntryPtr = index + source->Children.Data.Elements;
-                undoStackEntry.Children.Add(ddc(*undoStackEntryPtr));
+                undoStackEntry.Children.Add(ToManaged(*undoStackEntryPtr));
             }
         }
         return undoStackEntry;
@@ -52,30 +52,30 @@ internal unsafe partial class Module1
 
 internal unsafe partial class Module1
 {
-    internal static unsafe CalloutTranslationData ddc(CCalloutTranslationData* source)
+    internal static unsafe CalloutTranslationData ToManaged(CCalloutTranslationData* source)
     {
         if (source == null)
             return (CalloutTranslationData)null;
         CalloutTranslationData translationData = new CalloutTranslationData();
-        translationData.Guid = bwt(&source->Guid);
-        translationData.Source = bwt(&source->Source);
-        translationData.Target = bwt(&source->Target);
-        translationData.TargetWithInlineElements = bwt(&source->TargetWithInlineElements);
+        translationData.Guid = StringFromCString(&source->Guid);
+        translationData.Source = StringFromCString(&source->Source);
+        translationData.Target = StringFromCString(&source->Target);
+        translationData.TargetWithInlineElements = StringFromCString(&source->TargetWithInlineElements);
         return translationData;
     }
 }
 internal unsafe partial class Module1
 {
-    internal static unsafe TranslationData ddc(CTranslationData* source)
+    internal static unsafe TranslationData ToManaged(CTranslationData* source)
     {
         if (source == null)
             return (TranslationData)null;
         TranslationData translationData = new TranslationData();
-        translationData.ProjectName = bwt(&source->ProjectName);
-        translationData.SourceLanguage = bwt(&source->SourceLanguage);
-        translationData.TargetLanguage = bwt(&source->TargetLanguage);
-        translationData.DataType = bwt(&source->DataType);
-        translationData.OriginalFilePath = bwt(&source->OriginalFilePath);
+        translationData.ProjectName = StringFromCString(&source->ProjectName);
+        translationData.SourceLanguage = StringFromCString(&source->SourceLanguage);
+        translationData.TargetLanguage = StringFromCString(&source->TargetLanguage);
+        translationData.DataType = StringFromCString(&source->DataType);
+        translationData.OriginalFilePath = StringFromCString(&source->OriginalFilePath);
         if (translationData.CalloutTranslationData == null)
             translationData.CalloutTranslationData = new List<CalloutTranslationData>();
         if (translationData.CalloutTranslationData != null)
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
                 if (index < 0 || index >= source->CalloutTranslationData.Data.Size)
                     AfxThrowInvalidArgException();
                 CCalloutTranslationData** calloutTranslationDataPtr = index + source->CalloutTranslationData.Data.Elements;
-                translationData.CalloutTranslationData.Add(ddc(*calloutTranslationDataPtr));
+                translationData.CalloutTranslationData.Add(ToManaged(*calloutTranslationDataPtr));
             }
         }
         return translationData;
@@ -94,32 +94,32 @@ internal unsafe partial class Module1
 
 internal unsafe partial class Module1
 {
-    internal static unsafe InteropRecentFile ddc(CInteropRecentFile* source)
+    internal static unsafe InteropRecentFile ToManaged(CInteropRecentFile* source)
     {
         if (source == null)
             return (InteropRecentFile)null;
         InteropRecentFile interopRecentFile = new InteropRecentFile();
-        interopRecentFile.DocumentTitle = bwt(&source->DocumentTitle);
-        interopRecentFile.FilePath = bwt(&source->FilePath);
+        interopRecentFile.DocumentTitle = StringFromCString(&source->DocumentTitle);
+        interopRecentFile.FilePath = StringFromCString(&source->FilePath);
         return interopRecentFile;
     }
 }
 
 internal unsafe partial class Module1
 {
-    internal static unsafe InteropQuickEffect ddc(CInteropQuickEffect* source)
+    internal static unsafe InteropQuickEffect ToManaged(CInteropQuickEffect* source)
     {
         if (source == null)
             return (InteropQuickEffect)null;
         InteropQuickEffect interopQuickEffect = new InteropQuickEffect();
-        interopQuickEffect.Id = bwt(&source->Id);
+        interopQuickEffect.Id = StringFromCString(&source->Id);
         // The bitmap handle is wrapped without copying, so the managed side shares the native
         // bitmap and does not own it.
         IntPtr intPtr = new IntPtr(source->HBitmap);
         interopQuickEffect.HBitmap = intPtr;
-        interopQuickEffect.EdgeEffectsProps = ddc(source->EdgeEffectsProps);
-        interopQuickEffect.ShadowEffectsProps = ddc(source->ShadowEffectsProps);
-        interopQuickEffect.PageCurlEffectProps = ddc(source->PageCurlEffectProps);
+        interopQuickEffect.EdgeEffectsProps = ToManaged(source->EdgeEffectsProps);
+        interopQuickEffect.ShadowEffectsProps = ToManaged(source->ShadowEffectsProps);
+        interopQuickEffect.PageCurlEffectProps = ToManaged(source->PageCurlEffectProps);
         interopQuickEffect.ShearX = source->ShearX;
         interopQuickEffect.ShearY = source->ShearY;
         interopQuickEffect.PerspectiveX = source->PerspectiveX;
@@ -130,20 +130,20 @@ internal unsafe partial class Module1
 
 internal unsafe partial class Module1
 {
-    internal static unsafe global::InProductNotifications.InProductNotificationsConfig ddc(CInProductNotificationsConfig* source)
+    internal static unsafe global::InProductNotifications.InProductNotificationsConfig ToManaged(CInProductNotificationsConfig* source)
     {
         if (source == null)
             return (global::InProductNotifications.InProductNotificationsConfig)null;
         global::InProductNotifications.InProductNotificationsConfig notificationsConfig = new global::InProductNotifications.InProductNotificationsConfig();
-        notificationsConfig.NotificationCachePath = bwt(&source->NotificationCachePath);
-        notificationsConfig.DefaultAvatarPath = bwt(&source->DefaultAvatarPath);
-        notificationsConfig.CachedAvatarPath = bwt(&source->CachedAvatarPath);
-        notificationsConfig.TempCachedAvatarPath = bwt(&source->TempCachedAvatarPath);
-        notificationsConfig.AssetUrl = bwt(&source->AssetUrl);
-        notificationsConfig.AssetCollectionName = bwt(&source->AssetCollectionName);
+        notificationsConfig.NotificationCachePath = StringFromCString(&source->NotificationCachePath);
+        notificationsConfig.DefaultAvatarPath = StringFromCString(&source->DefaultAvatarPath);
+        notificationsConfig.CachedAvatarPath = StringFromCString(&source->CachedAvatarPath);
+        notificationsConfig.TempCachedAvatarPath = StringFromCString(&source->TempCachedAvatarPath);
+        notificationsConfig.AssetUrl = StringFromCString(&source->AssetUrl);
+        notificationsConfig.AssetCollectionName = StringFromCString(&source->AssetCollectionName);
         notificationsConfig.PollPeriodMins = source->PollPeriodMins;
-        notificationsConfig.DefaultHandle = bwt(&source->DefaultHandle);
-        notificationsConfig.DefaultDisplayName = bwt(&source->DefaultDisplayName);
+        notificationsConfig.DefaultHandle = StringFromCString(&source->DefaultHandle);
+        notificationsConfig.DefaultDisplayName = StringFromCString(&source->DefaultDisplayName);
         return notificationsConfig;
     }
 }
@@ -155,7 +155,7 @@ internal unsafe partial class Module1
     /// Writes into the caller's buffer and returns it; the width and height are truncated toward
     /// zero by the int cast, so 10.9 becomes 10.
     /// </summary>
-    internal static unsafe CSize* ddb([In] CSize* a, [In] Size source)
+    internal static unsafe CSize* ToNative([In] CSize* a, [In] Size source)
     {
         *(CSize*)a = new CSize((int)source.Width, (int)source.Height);
         return a;
@@ -164,23 +164,23 @@ internal unsafe partial class Module1
 
 internal unsafe partial class Module1
 {
-    internal static unsafe AccessoryMenuItem ddc(CAccessoryMenuItem* source)
+    internal static unsafe AccessoryMenuItem ToManaged(CAccessoryMenuItem* source)
     {
         if (source == null)
             return (AccessoryMenuItem)null;
         AccessoryMenuItem accessoryMenuItem = new AccessoryMenuItem();
         accessoryMenuItem.Id = source->Id;
-        accessoryMenuItem.Label = bwt(&source->Label);
+        accessoryMenuItem.Label = StringFromCString(&source->Label);
         // Native flags are sbyte values, and any nonzero value means true.
         accessoryMenuItem.IsSeparator = source->IsSeparator != (sbyte)0;
-        accessoryMenuItem.AccessoryId = bwt(&source->AccessoryId);
+        accessoryMenuItem.AccessoryId = StringFromCString(&source->AccessoryId);
         return accessoryMenuItem;
     }
 }
 
 internal unsafe partial class Module1
 {
-    internal static unsafe AccessoryVm ddc(CAccessoryVm* source)
+    internal static unsafe AccessoryVm ToManaged(CAccessoryVm* source)
     {
         if (source == null)
             return (AccessoryVm)null;
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
                 if (index < 0 || index >= source->Menu.Data.Size)
                     AfxThrowInvalidArgException();
                 CAccessoryMenuItem** accessoryMenuItemPtr = index + source->Menu.Data.Elements;
-                accessoryVm.Menu.Add(ddc(*accessoryMenuItemPtr));
+                accessoryVm.Menu.Add(ToManaged(*accessoryMenuItemPtr));
             }
         }
         accessoryVm.HasMenu = source->HasMenu != (sbyte)0;
@@ -202,9 +202,9 @@ internal unsafe partial class Module1
         // The icon handle is wrapped in the same way and its lifetime stays on the native side.
         IntPtr intPtr = new IntPtr(source->IconHandle);
         accessoryVm.IconHandle = intPtr;
-        accessoryVm.Title = bwt(&source->Title);
-        accessoryVm.Description = bwt(&source->Description);
-        accessoryVm.Id = bwt(&source->Id);
+        accessoryVm.Title = StringFromCString(&source->Title);
+        accessoryVm.Description = StringFromCString(&source->Description);
+        accessoryVm.Id = StringFromCString(&source->Id);
         // The native share-type integer is cast directly, so any combined bits pass through
         // unchanged.
         accessoryVm.ShareTypes = (DocumentShareType)source->ShareTypes;
@@ -214,14 +214,14 @@ internal unsafe partial class Module1
 
 internal unsafe partial class Module1
 {
-    internal static unsafe ProgramOutputSettings ddc(CProgramOutputSettings* source)
+    internal static unsafe ProgramOutputSettings ToManaged(CProgramOutputSettings* source)
     {
         if (source == null)
             return (ProgramOutputSettings)null;
         ProgramOutputSettings outputSettings = new ProgramOutputSettings();
-        outputSettings.Executable = bwt(&source->Executable);
-        outputSettings.DisplayName = bwt(&source->DisplayName);
-        outputSettings.Parameters = bwt(&source->Parameters);
+        outputSettings.Executable = StringFromCString(&source->Executable);
+        outputSettings.DisplayName = StringFromCString(&source->DisplayName);
+        outputSettings.Parameters = StringFromCString(&source->Parameters);
         outputSettings.IsImageOutput = source->IsImageOutput != (sbyte)0;
         outputSettings.IsVideoOutput = source->IsVideoOutput != (sbyte)0;
         outputSettings.IsAnimatedGIFOutput = source->IsAnimatedGIFOutput != (sbyte)0;
@@ -235,7 +235,7 @@ internal unsafe partial class Module1
     /// Converts any managed effect settings to a newly allocated native record chosen by runtime
     /// type; null in gives null out.
     /// </summary>
-    internal static unsafe CEffectSettings* ddb(EffectSettings source)
+    internal static unsafe CEffectSettings* ToNative(EffectSettings source)
     {
         if (source == null)
             return (CEffectSettings*)null;
@@ -243,35 +243,35 @@ internal unsafe partial class Module1
         // would lose every subtype field; a new effect subtype needs its own branch here or it is
         // sent across as a bare type.
         if (source is EffectSettingsImageResolution)
-            return (CEffectSettings*)ddb(source as EffectSettingsImageResolution);
+            return (CEffectSettings*)ToNative(source as EffectSettingsImageResolution);
         if (source is EffectSettingsPageCurl)
-            return (CEffectSettings*)ddb(source as EffectSettingsPageCurl);
+            return (CEffectSettings*)ToNative(source as EffectSettingsPageCurl);
         if (source is EffectSettingsPerspectiveShear)
-            return (CEffectSettings*)ddb(source as EffectSettingsPerspectiveShear);
+            return (CEffectSettings*)ToNative(source as EffectSettingsPerspectiveShear);
         if (source is EffectSettingsSpotlightMagnify)
-            return (CEffectSettings*)ddb(source as EffectSettingsSpotlightMagnify);
+            return (CEffectSettings*)ToNative(source as EffectSettingsSpotlightMagnify);
         if (source is EffectSettingsBorder)
-            return (CEffectSettings*)ddb(source as EffectSettingsBorder);
+            return (CEffectSettings*)ToNative(source as EffectSettingsBorder);
         if (source is EffectSettingsCaption)
-            return (CEffectSettings*)ddb(source as EffectSettingsCaption);
+            return (CEffectSettings*)ToNative(source as EffectSettingsCaption);
         if (source is EffectSettingsColorAdjustment)
-            return (CEffectSettings*)ddb(source as EffectSettingsColorAdjustment);
+            return (CEffectSettings*)ToNative(source as EffectSettingsColorAdjustment);
         if (source is EffectSettingsColorReplacement)
-            return (CEffectSettings*)ddb(source as EffectSettingsColorReplacement);
+            return (CEffectSettings*)ToNative(source as EffectSettingsColorReplacement);
         if (source is EffectSettingsEdge)
-            return (CEffectSettings*)ddb(source as EffectSettingsEdge);
+            return (CEffectSettings*)ToNative(source as EffectSettingsEdge);
         if (source is EffectSettingsFilter)
-            return (CEffectSettings*)ddb(source as EffectSettingsFilter);
+            return (CEffectSettings*)ToNative(source as EffectSettingsFilter);
         if (source is EffectSettingsRotation)
-            return (CEffectSettings*)ddb(source as EffectSettingsRotation);
+            return (CEffectSettings*)ToNative(source as EffectSettingsRotation);
         if (source is EffectSettingsScale)
-            return (CEffectSettings*)ddb(source as EffectSettingsScale);
+            return (CEffectSettings*)ToNative(source as EffectSettingsScale);
         if (source is EffectSettingsShadow)
-            return (CEffectSettings*)ddb(source as EffectSettingsShadow);
+            return (CEffectSettings*)ToNative(source as EffectSettingsShadow);
         if (source is EffectSettingsTrim)
-            return (CEffectSettings*)ddb(source as EffectSettingsTrim);
+            return (CEffectSettings*)ToNative(source as EffectSettingsTrim);
         if (source is EffectSettingsWatermark)
-            return (CEffectSettings*)ddb(source as EffectSettingsWatermark);
+            return (CEffectSettings*)ToNative(source as EffectSettingsWatermark);
         CEffectSettings* effectSettingsPtr1;
         // A base-only native record is 8 bytes; it is created only when source matches none of the
         // subtypes above, and it carries just the effect type.
@@ -310,7 +310,7 @@ internal unsafe partial class Module1
     /// Allocates a 12-byte native record, runs its initializer under the same free-on-throw guard,
     /// then copies the resolution and the effect type.
     /// </summary>
-    internal static unsafe CEffectSettingsImageResolution* ddb(EffectSettingsImageResolution source)
+    internal static unsafe CEffectSettingsImageResolution* ToNative(EffectSettingsImageResolution source)
     {
         if (source == null)
             return (CEffectSettingsImageResolution*)null;
@@ -346,7 +346,7 @@ internal unsafe partial class Module1
     /// The reverse conversion copies only Resolution; the effect type is left to the managed
     /// object's own default.
     /// </summary>
-    internal static unsafe EffectSettingsImageResolution ddc(CEffectSettingsImageResolution* source)
+    internal static unsafe EffectSettingsImageResolution ToManaged(CEffectSettingsImageResolution* source)
     {
         if (source == null)
             return (EffectSettingsImageResolution)null;
@@ -363,7 +363,7 @@ internal unsafe partial class Module1
     /// The 16-byte native page-curl record takes Size and Direction; Direction is passed as its
     /// integer enum value, so the managed and native enums must keep the same numbering.
     /// </summary>
-    internal static unsafe CEffectSettingsPageCurl* ddb(EffectSettingsPageCurl source)
+    internal static unsafe CEffectSettingsPageCurl* ToNative(EffectSettingsPageCurl source)
     {
         if (source == null)
             return (CEffectSettingsPageCurl*)null;
@@ -394,7 +394,7 @@ internal unsafe partial class Module1
         return effectSettingsPageCurlPtr1;
     }
 
-    internal static unsafe EffectSettingsPageCurl ddc(CEffectSettingsPageCurl* source)
+    internal static unsafe EffectSettingsPageCurl ToManaged(CEffectSettingsPageCurl* source)
     {
         if (source == null)
             return (EffectSettingsPageCurl)null;
@@ -411,7 +411,7 @@ internal unsafe partial class Module1
     /// The 56-byte record holds nested border and shadow records, each converted into its own
     /// allocation; a null Border or Shadow becomes a null pointer.
     /// </summary>
-    internal static unsafe CEffectSettingsPerspectiveShear* ddb(EffectSettingsPerspectiveShear source)
+    internal static unsafe CEffectSettingsPerspectiveShear* ToNative(EffectSettingsPerspectiveShear source)
     {
         if (source == null)
             return (CEffectSettingsPerspectiveShear*)null;
@@ -441,8 +441,8 @@ internal unsafe partial class Module1
         settingsPerspectiveShearPtr1->Vertical = source.Vertical;
         settingsPerspectiveShearPtr1->PerspectiveMinimum = source.PerspectiveMinimum;
         settingsPerspectiveShearPtr1->PerspectiveMaximum = source.PerspectiveMaximum;
-        settingsPerspectiveShearPtr1->Border = ddb(source.Border);
-        settingsPerspectiveShearPtr1->Shadow = ddb(source.Shadow);
+        settingsPerspectiveShearPtr1->Border = ToNative(source.Border);
+        settingsPerspectiveShearPtr1->Shadow = ToNative(source.Shadow);
         settingsPerspectiveShearPtr1->EffectType = (int)((EffectSettings)source).EffectType;
         return settingsPerspectiveShearPtr1;
     }
@@ -451,7 +451,7 @@ internal unsafe partial class Module1
     /// Only Type, Horizontal, Vertical, Border and Shadow come back; PerspectiveMinimum and
     /// PerspectiveMaximum are sent to native but are not read back here.
     /// </summary>
-    internal static unsafe EffectSettingsPerspectiveShear ddc(CEffectSettingsPerspectiveShear* source)
+    internal static unsafe EffectSettingsPerspectiveShear ToManaged(CEffectSettingsPerspectiveShear* source)
     {
         if (source == null)
             return (EffectSettingsPerspectiveShear)null;
@@ -460,8 +460,8 @@ internal unsafe partial class Module1
             Type = (PerspectiveType)source->Type,
             Horizontal = source->Horizontal,
             Vertical = source->Vertical,
-            Border = ddc(source->Border),
-            Shadow = ddc(source->Shadow)
+            Border = ToManaged(source->Border),
+            Shadow = ToManaged(source->Shadow)
         };
     }
 }
@@ -472,7 +472,7 @@ internal unsafe partial class Module1
     /// Booleans become sbyte 1 or 0 for the native record; the reverse conversion treats any
     /// nonzero value as true.
     /// </summary>
-    internal static unsafe CEffectSettingsSpotlightMagnify* ddb(EffectSettingsSpotlightMagnify source)
+    internal static unsafe CEffectSettingsSpotlightMagnify* ToNative(EffectSettingsSpotlightMagnify source)
     {
         if (source == null)
             return (CEffectSettingsSpotlightMagnify*)null;
@@ -508,7 +508,7 @@ internal unsafe partial class Module1
         return spotlightMagnifyPtr1;
     }
 
-    internal static unsafe EffectSettingsSpotlightMagnify ddc(CEffectSettingsSpotlightMagnify* source)
+    internal static unsafe EffectSettingsSpotlightMagnify ToManaged(CEffectSettingsSpotlightMagnify* source)
     {
         if (source == null)
             return (EffectSettingsSpotlightMagnify)null;
@@ -530,7 +530,7 @@ internal unsafe partial class Module1
     /// Colours are sent as separately allocated 16-byte records, so each colour field of a parent
     /// record owns its own native object.
     /// </summary>
-    internal static unsafe CInteropColor* ddb(InteropColor source)
+    internal static unsafe CInteropColor* ToNative(InteropColor source)
     {
         if (source == null)
             return (CInteropColor*)null;
@@ -565,7 +565,7 @@ internal unsafe partial class Module1
     /// A null native colour pointer comes back as a null colour, so colour fields that were never
     /// set on the native side stay null in the managed object.
     /// </summary>
-    internal static unsafe InteropColor ddc(CInteropColor* source)
+    internal static unsafe InteropColor ToManaged(CInteropColor* source)
     {
         if (source == null)
             return (InteropColor)null;
@@ -584,7 +584,7 @@ internal unsafe partial class Module1
     /// A border owns three native colour records, one each for main, highlight and shadow, plus
     /// widths and the 3D and image-size flags.
     /// </summary>
-    internal static unsafe CEffectSettingsBorder* ddb(EffectSettingsBorder source)
+    internal static unsafe CEffectSettingsBorder* ToNative(EffectSettingsBorder source)
     {
         if (source == null)
             return (CEffectSettingsBorder*)null;
@@ -611,16 +611,16 @@ internal unsafe partial class Module1
         }
         effectSettingsBorderPtr1->Is3DBorder = (sbyte)(source.Is3DBorder ? 1 : 0);
         effectSettingsBorderPtr1->IncreaseImageSize = (sbyte)(source.IncreaseImageSize ? 1 : 0);
-        effectSettingsBorderPtr1->MainColor = ddb(source.MainColor);
-        effectSettingsBorderPtr1->HighlightColor = ddb(source.HighlightColor);
-        effectSettingsBorderPtr1->ShadowColor = ddb(source.ShadowColor);
+        effectSettingsBorderPtr1->MainColor = ToNative(source.MainColor);
+        effectSettingsBorderPtr1->HighlightColor = ToNative(source.HighlightColor);
+        effectSettingsBorderPtr1->ShadowColor = ToNative(source.ShadowColor);
         effectSettingsBorderPtr1->Width = source.Width;
         effectSettingsBorderPtr1->ShadowWidth = source.ShadowWidth;
         effectSettingsBorderPtr1->EffectType = (int)((EffectSettings)source).EffectType;
         return effectSettingsBorderPtr1;
     }
 
-    internal static unsafe EffectSettingsBorder ddc(CEffectSettingsBorder* source)
+    internal static unsafe EffectSettingsBorder ToManaged(CEffectSettingsBorder* source)
     {
         if (source == null)
             return (EffectSettingsBorder)null;
@@ -628,9 +628,9 @@ internal unsafe partial class Module1
         {
             Is3DBorder = source->Is3DBorder != (sbyte)0,
             IncreaseImageSize = source->IncreaseImageSize != (sbyte)0,
-            MainColor = ddc(source->MainColor),
-            HighlightColor = ddc(source->HighlightColor),
-            ShadowColor = ddc(source->ShadowColor),
+            MainColor = ToManaged(source->MainColor),
+            HighlightColor = ToManaged(source->HighlightColor),
+            ShadowColor = ToManaged(source->ShadowColor),
             Width = source->Width,
             ShadowWidth = source->ShadowWidth
         };
@@ -640,10 +640,10 @@ internal unsafe partial class Module1
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// Native caption settings to managed; ddb(EffectSettingsCaption) in Module1.Records.cs is the
+    /// Native caption settings to managed; ToNative(EffectSettingsCaption) in Module1.Records.cs is the
     /// managed-to-native direction.
     /// </summary>
-    internal static unsafe EffectSettingsCaption ddc(CEffectSettingsCaption* source)
+    internal static unsafe EffectSettingsCaption ToManaged(CEffectSettingsCaption* source)
     {
         if (source == null)
             return (EffectSettingsCaption)null;
@@ -655,12 +655,12 @@ internal unsafe partial class Module1
             PromptForUserComment = source->PromptForUserComment != (sbyte)0,
             IncludeTimeDate = source->IncludeTimeDate != (sbyte)0,
             PrintAtBottom = source->PrintAtBottom != (sbyte)0,
-            TimeFormat = bwt(&source->TimeFormat),
-            DateFormat = bwt(&source->DateFormat),
-            CustomTimeFormat = bwt(&source->CustomTimeFormat),
-            CustomDateFormat = bwt(&source->CustomDateFormat),
+            TimeFormat = StringFromCString(&source->TimeFormat),
+            DateFormat = StringFromCString(&source->DateFormat),
+            CustomTimeFormat = StringFromCString(&source->CustomTimeFormat),
+            CustomDateFormat = StringFromCString(&source->CustomDateFormat),
             DateTimeOrder = (TimeStampOrder)source->DateTimeOrder,
-            ImageCaption = ddc(source->ImageCaption),
+            ImageCaption = ToManaged(source->ImageCaption),
             IncludeAppName = source->IncludeAppName != (sbyte)0,
             IncludeAppVersion = source->IncludeAppVersion != (sbyte)0,
             IncludeOsVersion = source->IncludeOsVersion != (sbyte)0
@@ -674,25 +674,25 @@ internal unsafe partial class Module1
     /// The font fields are copied without change, and each colour is converted separately, so a
     /// null colour pointer gives a null colour.
     /// </summary>
-    internal static unsafe CaptionOptions ddc(CCaptionOptions* source)
+    internal static unsafe CaptionOptions ToManaged(CCaptionOptions* source)
     {
         if (source == null)
             return (CaptionOptions)null;
         return new CaptionOptions()
         {
             HasBorder = source->HasBorder != (sbyte)0,
-            BorderColor = ddc(source->BorderColor),
-            TextColor = ddc(source->TextColor),
-            BackgroundColor = ddc(source->BackgroundColor),
-            ShadowColor = ddc(source->ShadowColor),
-            OutlineColor = ddc(source->OutlineColor),
+            BorderColor = ToManaged(source->BorderColor),
+            TextColor = ToManaged(source->TextColor),
+            BackgroundColor = ToManaged(source->BackgroundColor),
+            ShadowColor = ToManaged(source->ShadowColor),
+            OutlineColor = ToManaged(source->OutlineColor),
             FontHeight = source->FontHeight,
             FontWeight = source->FontWeight,
             FontItalic = source->FontItalic,
             FontUnderline = source->FontUnderline,
             FontPitchFamily = source->FontPitchFamily,
-            FontFaceName = bwt(&source->FontFaceName),
-            Caption = bwt(&source->Caption)
+            FontFaceName = StringFromCString(&source->FontFaceName),
+            Caption = StringFromCString(&source->Caption)
         };
     }
 }
@@ -703,7 +703,7 @@ internal unsafe partial class Module1
     /// A 48-byte native record receives five colour adjustment values copied straight across with
     /// no range check.
     /// </summary>
-    internal static unsafe CEffectSettingsColorAdjustment* ddb(EffectSettingsColorAdjustment source)
+    internal static unsafe CEffectSettingsColorAdjustment* ToNative(EffectSettingsColorAdjustment source)
     {
         if (source == null)
             return (CEffectSettingsColorAdjustment*)null;
@@ -737,7 +737,7 @@ internal unsafe partial class Module1
         return adjustmentPtr1;
     }
 
-    internal static unsafe EffectSettingsColorAdjustment ddc(CEffectSettingsColorAdjustment* source)
+    internal static unsafe EffectSettingsColorAdjustment ToManaged(CEffectSettingsColorAdjustment* source)
     {
         if (source == null)
             return (EffectSettingsColorAdjustment)null;
@@ -754,7 +754,7 @@ internal unsafe partial class Module1
 
 internal unsafe partial class Module1
 {
-    internal static unsafe CEffectSettingsColorReplacement* ddb(EffectSettingsColorReplacement source)
+    internal static unsafe CEffectSettingsColorReplacement* ToNative(EffectSettingsColorReplacement source)
     {
         if (source == null)
             return (CEffectSettingsColorReplacement*)null;
@@ -793,7 +793,7 @@ internal unsafe partial class Module1
             {
                 // A null element converts to a null pointer, and that null pointer is still
                 // appended to the list.
-                CEffectColorReplacement* value = ddb(source.ColorReplacements[index1]);
+                CEffectColorReplacement* value = ToNative(source.ColorReplacements[index1]);
                 ddh(host, value);
             }
         }
@@ -805,7 +805,7 @@ internal unsafe partial class Module1
     /// Reads the native list with the same pointer step and bounds check as the other
     /// collection conversions; a null element comes back as a null entry.
     /// </summary>
-    internal static unsafe EffectSettingsColorReplacement ddc(CEffectSettingsColorReplacement* source)
+    internal static unsafe EffectSettingsColorReplacement ToManaged(CEffectSettingsColorReplacement* source)
     {
         if (source == null)
             return (EffectSettingsColorReplacement)null;
@@ -820,7 +820,7 @@ internal unsafe partial class Module1
                 if (index < 0 || index >= source->ColorReplacements.Data.Size)
                     AfxThrowInvalidArgException();
                 CEffectColorReplacement** replacementPtr = index + source->ColorReplacements.Data.Elements;
-                settingsColorReplacement.ColorReplacements.Add(ddc(*replacementPtr));
+                settingsColorReplacement.ColorReplacements.Add(ToManaged(*replacementPtr));
             }
         }
         return settingsColorReplacement;
@@ -833,7 +833,7 @@ internal unsafe partial class Module1
     /// Each replacement allocates 32 bytes plus two colour records; the mode is sent as its integer
     /// value and the accuracy is copied unchanged.
     /// </summary>
-    internal static unsafe CEffectColorReplacement* ddb(EffectColorReplacement source)
+    internal static unsafe CEffectColorReplacement* ToNative(EffectColorReplacement source)
     {
         if (source == null)
             return (CEffectColorReplacement*)null;
@@ -858,8 +858,8 @@ internal unsafe partial class Module1
             if (!flag)
                 delete((void*)effectColorReplacementPtr2, 32U);
         }
-        effectColorReplacementPtr1->OldColor = ddb(source.OldColor);
-        effectColorReplacementPtr1->NewColor = ddb(source.NewColor);
+        effectColorReplacementPtr1->OldColor = ToNative(source.OldColor);
+        effectColorReplacementPtr1->NewColor = ToNative(source.NewColor);
         effectColorReplacementPtr1->ColorReplacementMode = (int)source.ColorReplacementMode;
         effectColorReplacementPtr1->ColorAccuracy = source.ColorAccuracy;
         return effectColorReplacementPtr1;

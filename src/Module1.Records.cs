@@ -10,13 +10,13 @@ internal unsafe partial class Module1
     // Strings, sizes and rectangles
     // =========================================================================================
 
-    /// <summary>The ATL string reader the paint properties use; same conversion as bwt.</summary>
+    /// <summary>The ATL string reader the paint properties use; same conversion as StringFromCString.</summary>
     internal static string ATLToClrString(ATL.CString* str)
     {
-        return bwt((ATL.ck*)str);
+        return StringFromCString((ATL.ck*)str);
     }
 
-    internal static Size ddc(CSize size)
+    internal static Size ToManaged(CSize size)
     {
         return new Size(size.cx, size.cy);
     }
@@ -30,7 +30,7 @@ internal unsafe partial class Module1
     /// <summary>The context menu's item conversion, the same one the nested children go through.</summary>
     internal static EditorDotNet.InteropMenuItem InteropIntItemToWpfItem(CInteropMenuItem* item)
     {
-        return ddc(item);
+        return ToManaged(item);
     }
 
     // =========================================================================================
@@ -38,7 +38,7 @@ internal unsafe partial class Module1
     // =========================================================================================
 
     /// <summary>The share manager's dialog result as a new 20-byte native record; null gives null.</summary>
-    internal static CProgramOutputSettings* ddb(ProgramOutputSettings source)
+    internal static CProgramOutputSettings* ToNative(ProgramOutputSettings source)
     {
         if (source == null)
             return null;
@@ -52,8 +52,8 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    /// <summary>Mirror of ddc(CEffectSettingsCaption*): a new 44-byte record owning its caption options.</summary>
-    internal static CEffectSettingsCaption* ddb(EffectSettingsCaption source)
+    /// <summary>Mirror of ToManaged(CEffectSettingsCaption*): a new 44-byte record owning its caption options.</summary>
+    internal static CEffectSettingsCaption* ToNative(EffectSettingsCaption source)
     {
         if (source == null)
             return null;
@@ -69,7 +69,7 @@ internal unsafe partial class Module1
         ClrToATLString(&ptr->CustomTimeFormat, source.CustomTimeFormat);
         ClrToATLString(&ptr->CustomDateFormat, source.CustomDateFormat);
         ptr->DateTimeOrder = (int)source.DateTimeOrder;
-        ptr->ImageCaption = ddb(source.ImageCaption);
+        ptr->ImageCaption = ToNative(source.ImageCaption);
         ptr->IncludeAppName = (sbyte)(source.IncludeAppName ? 1 : 0);
         ptr->IncludeAppVersion = (sbyte)(source.IncludeAppVersion ? 1 : 0);
         ptr->IncludeOsVersion = (sbyte)(source.IncludeOsVersion ? 1 : 0);
@@ -77,18 +77,18 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    /// <summary>Mirror of ddc(CCaptionOptions*); each colour gets its own record, a null colour a null pointer.</summary>
-    internal static CCaptionOptions* ddb(CaptionOptions source)
+    /// <summary>Mirror of ToManaged(CCaptionOptions*); each colour gets its own record, a null colour a null pointer.</summary>
+    internal static CCaptionOptions* ToNative(CaptionOptions source)
     {
         if (source == null)
             return null;
         CCaptionOptions* ptr = (CCaptionOptions*)@new(48U);
         ptr->HasBorder = (sbyte)(source.HasBorder ? 1 : 0);
-        ptr->BorderColor = ddb(source.BorderColor);
-        ptr->TextColor = ddb(source.TextColor);
-        ptr->BackgroundColor = ddb(source.BackgroundColor);
-        ptr->ShadowColor = ddb(source.ShadowColor);
-        ptr->OutlineColor = ddb(source.OutlineColor);
+        ptr->BorderColor = ToNative(source.BorderColor);
+        ptr->TextColor = ToNative(source.TextColor);
+        ptr->BackgroundColor = ToNative(source.BackgroundColor);
+        ptr->ShadowColor = ToNative(source.ShadowColor);
+        ptr->OutlineColor = ToNative(source.OutlineColor);
         ptr->FontHeight = source.FontHeight;
         ptr->FontWeight = source.FontWeight;
         ptr->FontItalic = source.FontItalic;
@@ -99,8 +99,8 @@ internal unsafe partial class Module1
         return ptr;
     }
 
-    /// <summary>Mirror of ddc(CEffectSettingsWatermark*): a new 44-byte record owning its transparent colour.</summary>
-    internal static CEffectSettingsWatermark* ddb(EffectSettingsWatermark source)
+    /// <summary>Mirror of ToManaged(CEffectSettingsWatermark*): a new 44-byte record owning its transparent colour.</summary>
+    internal static CEffectSettingsWatermark* ToNative(EffectSettingsWatermark source)
     {
         if (source == null)
             return null;
@@ -115,7 +115,7 @@ internal unsafe partial class Module1
         ptr->Overlay = source.Overlay;
         ptr->SmoothScale = source.SmoothScale;
         ptr->UseTransparentColor = source.UseTransparentColor;
-        ptr->TransparentColor = ddb(source.TransparentColor);
+        ptr->TransparentColor = ToNative(source.TransparentColor);
         ptr->EffectType = (GeneratedEnums.EditorEffectEnums.EffectType)source.EffectType;
         return ptr;
     }

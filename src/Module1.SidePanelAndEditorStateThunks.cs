@@ -63,7 +63,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void CQuickstylesPaintProperties_SetStampFile(GeneratedClasses.CQuickstylesPaintProperties* self, ATL.ck* stampFile)
 	{
-		((EditorDotNet.IPaintPropertiesInterop)GetQuickstylesPaintPropertiesTarget((ev*)((nint)self + 4))).SetStampFile(bwt(stampFile));
+		((EditorDotNet.IPaintPropertiesInterop)GetQuickstylesPaintPropertiesTarget((ev*)((nint)self + 4))).SetStampFile(StringFromCString(stampFile));
 		return;
 	}
 
@@ -179,7 +179,7 @@ internal partial class Module1
 	{
 		// The directory string is converted to managed form first, so the native buffer is not
 		// kept after this call.
-		GetToolGalleryManagerTarget((eu*)((nint)self + 4)).AddStampCategory(bwt(directory));
+		GetToolGalleryManagerTarget((eu*)((nint)self + 4)).AddStampCategory(StringFromCString(directory));
 		return;
 	}
 
@@ -194,7 +194,7 @@ internal partial class Module1
 	internal unsafe static void CThemeManagerInterop_ImportToolTheme(GeneratedClasses.CThemeManagerInterop* self, ATL.ck* filePath, [MarshalAs(UnmanagedType.U1)] bool isUserTheme)
 	{
 		// The file path is converted before the call. The isUserTheme flag is forwarded unchanged.
-		GetThemeManagerTarget((et*)((nint)self + 4)).ImportToolTheme(bwt(filePath), isUserTheme);
+		GetThemeManagerTarget((et*)((nint)self + 4)).ImportToolTheme(StringFromCString(filePath), isUserTheme);
 		return;
 	}
 
@@ -203,13 +203,13 @@ internal partial class Module1
 		// The native tag list is converted into a managed value before it is forwarded. UpdateTags
 		// and UpdateAllTags convert the input the same way and differ only in which managed method
 		// they call.
-		GetTaggingTarget((es*)((nint)self + 4)).UpdateTags(ddc(tags));
+		GetTaggingTarget((es*)((nint)self + 4)).UpdateTags(ToManaged(tags));
 		return;
 	}
 
 	internal unsafe static void CTaggingInterop_UpdateAllTags(GeneratedClasses.CTaggingInterop* self, GeneratedClasses.CTagList* tags)
 	{
-		GetTaggingTarget((es*)((nint)self + 4)).UpdateAllTags(ddc(tags));
+		GetTaggingTarget((es*)((nint)self + 4)).UpdateAllTags(ToManaged(tags));
 		return;
 	}
 
@@ -224,7 +224,7 @@ internal partial class Module1
 	internal unsafe static void CDetailsView_UpdateDetails(GeneratedClasses.CDetailsView* self, GeneratedClasses.CInteropDetailsList* list)
 	{
 		// The details list is converted before it is forwarded, the same way as the tag lists.
-		GetDetailsViewTarget((eq*)((nint)self + 4)).UpdateDetails(ddc(list));
+		GetDetailsViewTarget((eq*)((nint)self + 4)).UpdateDetails(ToManaged(list));
 		return;
 	}
 
@@ -237,7 +237,7 @@ internal partial class Module1
 	internal unsafe static void CEditorOptionsInterop_SetEditorOptions(GeneratedClasses.CEditorOptionsInterop* self, GeneratedClasses.CEditorOptions* options)
 	{
 		// The options structure is converted to a managed value before the call.
-		GetEditorOptionsTarget((ep*)((nint)self + 4)).SetEditorOptions(ddc(options));
+		GetEditorOptionsTarget((ep*)((nint)self + 4)).SetEditorOptions(ToManaged(options));
 		return;
 	}
 
@@ -253,7 +253,7 @@ internal partial class Module1
 		System.Windows.Size managedSize;
 		// The native size is read through the pointer and converted. A null pointer would fault
 		// here, before any managed call is made.
-		managedSize = ddc(*size);
+		managedSize = ToManaged(*size);
 		((Panels.IPanelInterop)GetSidePanelTarget((eo*)((nint)self + 4))).SetSize(managedSize);
 		return;
 	}
@@ -267,7 +267,7 @@ internal partial class Module1
 		System.Windows.Size size;
 		size = ((Panels.IPanelInterop)GetSidePanelTarget((eo*)((nint)self + 4))).GetSize();
 		// The managed size is written into the caller's buffer before that buffer is returned.
-		ddb(result, size);
+		ToNative(result, size);
 		return result;
 	}
 

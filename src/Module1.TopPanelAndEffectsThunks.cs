@@ -49,7 +49,7 @@ unsafe partial class Module1
 	{
 		// The native string is converted before assignment, so the managed side gets its own
 		// string rather than the native buffer.
-		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFilePath = bwt(value);
+		GetEditorStateManagerTarget((global::em*)((IntPtr)self + 4)).SelectedFilePath = StringFromCString(value);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorStateManagerInteropNative
@@ -98,7 +98,7 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in CTranslationInteropNative
 	internal static void TranslationDisplayLanguageSelectionDialog(global::GeneratedClasses.CTranslationInterop* self, global::ATL.ck* languageCode)
 	{
-		GetTranslationTarget((global::el*)((IntPtr)self + 4)).DisplayLanguageSelectionDialog(bwt(languageCode));
+		GetTranslationTarget((global::el*)((IntPtr)self + 4)).DisplayLanguageSelectionDialog(StringFromCString(languageCode));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorMenuInteropNative
@@ -127,7 +127,7 @@ unsafe partial class Module1
 			// dereferenced only once to get the element, and each element is converted in its
 			// native order, so list order matches native order.
 			item = (global::GeneratedClasses.CInteropRecentFile**)*(uint*)((IntPtr)recentFiles + 4) + index;
-			recentFileList.Add(ddc(*item));
+			recentFileList.Add(ToManaged(*item));
 			index = index + 1;
 			// The count is read again after each element, so the loop stops at the current count
 			// if native code shrinks the array while the elements are converted.
@@ -168,7 +168,7 @@ unsafe partial class Module1
 			}
 			global::GeneratedClasses.CUndoStackEntry** item;
 			item = (global::GeneratedClasses.CUndoStackEntry**)*(uint*)((IntPtr)stack + 4) + index;
-			undoEntries.Add(ddc(*item));
+			undoEntries.Add(ToManaged(*item));
 			index = index + 1;
 			count = *(int*)((IntPtr)stack + 8);
 		}
@@ -193,7 +193,7 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in CTopPanelInteropNative
 	internal static void TopPanelEnableInProductNotifications(global::GeneratedClasses.CTopPanelInterop* self, global::GeneratedClasses.CInProductNotificationsConfig* config)
 	{
-		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).EnableInProductNotifications(ddc(config));
+		GetTopPanelTarget((global::ej*)((IntPtr)self + 4)).EnableInProductNotifications(ToManaged(config));
 	}
 	#endregion
 	#region wrapper method for calls originating in CTopPanelInteropNative
@@ -239,7 +239,7 @@ unsafe partial class Module1
 	{
 		// The native size is converted to a WPF Size before the call, so the panel never holds the
 		// native struct.
-		System.Windows.Size managedSize = ddc(*size);
+		System.Windows.Size managedSize = ToManaged(*size);
 		((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).SetSize(managedSize);
 	}
 	#endregion
@@ -251,7 +251,7 @@ unsafe partial class Module1
 	internal static CSize* TopPanelGetSize(global::GeneratedClasses.CTopPanelInterop* self, CSize* result)
 	{
 		System.Windows.Size panelSize = ((global::Panels.IPanelInterop)GetTopPanelTarget((global::ej*)((IntPtr)self + 4))).GetSize();
-		ddb(result, panelSize);
+		ToNative(result, panelSize);
 		return result;
 	}
 	#endregion
@@ -335,7 +335,7 @@ unsafe partial class Module1
 			}
 			global::GeneratedClasses.CInteropQuickEffect** item;
 			item = (global::GeneratedClasses.CInteropQuickEffect**)*(uint*)((IntPtr)quickEffectsGallery + 4) + index;
-			quickEffects.Add(ddc(*item));
+			quickEffects.Add(ToManaged(*item));
 			index = index + 1;
 			count = *(int*)((IntPtr)quickEffectsGallery + 8);
 		}
@@ -345,25 +345,25 @@ unsafe partial class Module1
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetColorReplacementProps(global::GeneratedClasses.CEffectsInterop* self, global::GeneratedClasses.CEffectSettingsColorReplacement* effectSettingsColorReplacement)
 	{
-		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetColorReplacementProps(ddc(effectSettingsColorReplacement));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetColorReplacementProps(ToManaged(effectSettingsColorReplacement));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetSpotlightMagnifyProps(global::GeneratedClasses.CEffectsInterop* self, global::GeneratedClasses.CEffectSettingsSpotlightMagnify* spotlightMagnifyProps)
 	{
-		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetSpotlightMagnifyProps(ddc(spotlightMagnifyProps));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetSpotlightMagnifyProps(ToManaged(spotlightMagnifyProps));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetWatermarkFilePath(global::GeneratedClasses.CEffectsInterop* self, global::ATL.ck* filePath)
 	{
-		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetWatermarkFilePath(bwt(filePath));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetWatermarkFilePath(StringFromCString(filePath));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEffectsInteropNative
 	internal static void EffectsSetWatermarkProps(global::GeneratedClasses.CEffectsInterop* self, global::GeneratedClasses.CEffectSettingsWatermark* props)
 	{
-		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetWatermarkProps(ddc(props));
+		GetEffectsTarget((global::ei*)((IntPtr)self + 4)).SetWatermarkProps(ToManaged(props));
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorProgressBarNative
@@ -372,7 +372,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void ProgressBarShow(global::GeneratedClasses.CEditorProgressBar* self, global::GeneratedClasses.IEditorProgressBarController* controller, global::ATL.ck* title, [MarshalAs(UnmanagedType.U1)] bool modal)
 	{
-		GetProgressBarTarget((global::eh*)((IntPtr)self + 4)).Show(new ManagedEditorProgressBarControllerParameterWrapper(controller), bwt(title), modal);
+		GetProgressBarTarget((global::eh*)((IntPtr)self + 4)).Show(new ManagedEditorProgressBarControllerParameterWrapper(controller), StringFromCString(title), modal);
 	}
 	#endregion
 	#region wrapper method for calls originating in CEditorProgressBarNative

@@ -1,5 +1,5 @@
 // The record and list conversions of Module1.ListsAndConversions.cs, Module1.RecordConversions.cs and
-// Module1.EffectConversionsAndLists.cs (ddc: native to managed, ddb: managed to native), each called as the
+// Module1.EffectConversionsAndLists.cs (ToManaged and ToNative), each called as the
 // thunks call it or driven through the interop vtable, over native records built in the arena.
 using System;
 using System.Collections;
@@ -75,14 +75,14 @@ public unsafe class ConversionTests
     public void MenuItemKeepsNestedChildrenAndNullChild()
     {
         var export = Item(102, "Export", 0, 1, Item(103, "PNG", 1, 1));
-        InteropMenuItem got = Module1.ddc(Item(101, "File", 1, 0, export, null, Item(104, "Close", 1, 0)));
+        InteropMenuItem got = Module1.ToManaged(Item(101, "File", 1, 0, export, null, Item(104, "Close", 1, 0)));
         Assert.AreEqual("101 File True False(102 Export False True(103 PNG True True()),null,104 Close True False())", Tree(got));
     }
 
     [Test]
     public void TagListKeepsEveryTagInOrder()
     {
-        var got = Module1.ddc(New(new CTagList { tl4 = { cl4 = Strs("harbour", "sunset", "2024"), cl8 = 3 } }));
+        var got = Module1.ToManaged(New(new CTagList { tl4 = { cl4 = Strs("harbour", "sunset", "2024"), cl8 = 3 } }));
         CollectionAssert.AreEqual(new[] { "harbour", "sunset", "2024" }, got.Tags);
     }
 
@@ -91,7 +91,7 @@ public unsafe class ConversionTests
     {
         var size = New(new CInteropDetailsItem { cidi4 = Str("Size"), cidi8 = Str("640 x 480") });
         var date = New(new CInteropDetailsItem { cidi4 = Str("Created"), cidi8 = Str("2024-05-01") });
-        var got = Module1.ddc(New(new CInteropDetailsList { cidl4 = Str("Report.png"), cidl8 = { cl4 = Ptrs(size, null, date), cl8 = 3 } }));
+        var got = Module1.ToManaged(New(new CInteropDetailsList { cidl4 = Str("Report.png"), cidl8 = { cl4 = Ptrs(size, null, date), cl8 = 3 } }));
         Assert.AreEqual("Report.png", got.DocumentTitle);
         CollectionAssert.AreEqual(new[] { "Size=640 x 480", null, "Created=2024-05-01" }, got.Details.Select(d => d == null ? null : d.Header + "=" + d.Detail));
     }
@@ -104,7 +104,7 @@ public unsafe class ConversionTests
             eo4 = 3, eo12 = 5, eo24 = Str("en-GB"), eo28 = 12, eo36 = Str("/data/store"), eo44 = Str("phone-7"),
             eo52 = 201, eo56 = 202, eo60 = 203, eo64 = 7, eo68 = { cl4 = Strs("nl-NL", "de-DE", "fr-FR"), cl8 = 3 },
         };
-        var got = Module1.ddc(New(o));
+        var got = Module1.ToManaged(New(o));
         Assert.AreEqual(((Options.ThumbnailSize)3, (Options.EditorTheme)5, (Options.MobileServerStatus)7), (got.TrayThumbnailSize, got.Theme, got.MobileServerStatus));
         Assert.AreEqual((12, 201, 202, 203), (got.MaxRecentFiles, got.EditorBackgroundR, got.EditorBackgroundG, got.EditorBackgroundB));
         Assert.AreEqual(("en-GB", "/data/store", "phone-7"), (got.SpellCheckLanguage, got.DataStoreLocation, got.MobileServerName));
@@ -125,7 +125,7 @@ public unsafe class ConversionTests
         {
             var one = o;
             ((byte*)&one)[offset] = 1;
-            var on = Module1.ddc(New(one));
+            var on = Module1.ToManaged(New(one));
             CollectionAssert.AreEqual(new[] { name }, flags.Where(p => (bool)p.GetValue(on)).Select(p => p.Name), "flag at " + offset);
         }
         CollectionAssert.AreEquivalent(flags.Select(p => p.Name), table.Select(t => t.Item2));
@@ -162,7 +162,7 @@ public unsafe class ConversionTests
         p->Vtbl->SetZoomLevels(p, New(new CIntListContainer { cil4 = { cl4 = (uint)levels, cl8 = 3 } }));
         CollectionAssert.AreEqual(new[] { 25, 100, 400 }, ((Zoom.IntListContainer)Last<Zoom.IZoomInterop>("SetZoomLevels")[0]).Items);
 
-        CIntListContainer* back = Module1.ddb(new Zoom.IntListContainer { Items = new List<int> { 33, 66, 150 } });
+        CIntListContainer* back = Module1.ToNative(new Zoom.IntListContainer { Items = new List<int> { 33, 66, 150 } });
         var data = (int*)back->cil4.cl4;
         Assert.AreEqual((3, 33, 66, 150), (back->cil12, data[0], data[1], data[2]));
     }
@@ -190,12 +190,12 @@ public unsafe class ConversionTests
             var native = new CProgramOutputSettings { Executable = Str("/usr/bin/paint"), DisplayName = Str("Paint"), Parameters = Str("--open %1") };
             (&native.IsImageOutput)[flag] = 1;
             var want = new[] { flag == 0, flag == 1, flag == 2 };
-            var got = Module1.ddc(New(native));
+            var got = Module1.ToManaged(New(native));
             Assert.AreEqual(("/usr/bin/paint", "Paint", "--open %1"), (got.Executable, got.DisplayName, got.Parameters));
             Assert.AreEqual(want, new[] { got.IsImageOutput, got.IsVideoOutput, got.IsAnimatedGIFOutput });
 
-            CProgramOutputSettings* back = Module1.ddb(got);
-            Assert.AreEqual(("/usr/bin/paint", "Paint", "--open %1"), (Module1.bwt(&back->Executable), Module1.bwt(&back->DisplayName), Module1.bwt(&back->Parameters)));
+            CProgramOutputSettings* back = Module1.ToNative(got);
+            Assert.AreEqual(("/usr/bin/paint", "Paint", "--open %1"), (Module1.StringFromCString(&back->Executable), Module1.StringFromCString(&back->DisplayName), Module1.StringFromCString(&back->Parameters)));
             Assert.AreEqual(want, new[] { back->IsImageOutput != 0, back->IsVideoOutput != 0, back->IsAnimatedGIFOutput != 0 });
         }
     }
@@ -205,7 +205,7 @@ public unsafe class ConversionTests
     {
         var open = New(new CAccessoryMenuItem { Id = 31, Label = Str("Open"), AccessoryId = Str("acc.open") });
         var line = New(new CAccessoryMenuItem { Id = 32, Label = Str("-"), IsSeparator = 1, AccessoryId = Str("acc.line") });
-        var got = Module1.ddc(New(new CAccessoryVm
+        var got = Module1.ToManaged(New(new CAccessoryVm
         {
             Menu = { m_pData4 = Ptrs(open, null, line), m_nSize = 3 }, HasMenu = 1, IconHandle = 0x5150,
             Title = Str("Cloud"), Description = Str("Send to the cloud"), Id = Str("acc.cloud"), ShareTypes = 6,
@@ -221,7 +221,7 @@ public unsafe class ConversionTests
     {
         CCalloutTranslationData* Callout(string g) =>
             New(new CCalloutTranslationData { Guid = Str(g), Source = Str(g + ".src"), Target = Str(g + ".tgt"), TargetWithInlineElements = Str(g + ".inline") });
-        var got = Module1.ddc(New(new CTranslationData
+        var got = Module1.ToManaged(New(new CTranslationData
         {
             ProjectName = Str("Manual"), SourceLanguage = Str("en"), TargetLanguage = Str("ja"), DataType = Str("callouts"),
             OriginalFilePath = Str("/docs/manual.xlf"), CalloutTranslationData = { m_pData4 = Ptrs(Callout("g1"), Callout("g2")), m_nSize = 2 },
@@ -248,8 +248,8 @@ public unsafe class ConversionTests
         CollectionAssert.IsEmpty((IEnumerable)Last<IEffects>("LoadQuickEffectsGallery")[0]);
         CollectionAssert.IsEmpty(((EffectSettingsColorReplacement)Last<IEffects>("SetColorReplacementProps")[0]).ColorReplacements);
         CollectionAssert.IsEmpty(((Zoom.IntListContainer)Last<Zoom.IZoomInterop>("SetZoomLevels")[0]).Items);
-        CollectionAssert.IsEmpty(Module1.ddc(New(new CTagList())).Tags);
-        CollectionAssert.IsEmpty(Module1.ddc(Entry("Solo")).Children);
+        CollectionAssert.IsEmpty(Module1.ToManaged(New(new CTagList())).Tags);
+        CollectionAssert.IsEmpty(Module1.ToManaged(Entry("Solo")).Children);
     }
 
     // ---- Effect settings (RecordConversions, EffectConversionsAndLists, Records) ----
@@ -285,7 +285,7 @@ public unsafe class ConversionTests
         }
     }
 
-    /// <summary>What ddc does not read back by design; checked on the native record instead.</summary>
+    /// <summary>What ToManaged does not read back by design; checked on the native record instead.</summary>
     static readonly string[] NotReadBack = { "EffectType", "SizeMaximum", "PerspectiveMinimum", "PerspectiveMaximum" };
 
     /// <summary>Compares two managed objects field by field, down through nested objects and lists.</summary>
@@ -321,13 +321,13 @@ public unsafe class ConversionTests
     static MethodInfo Overload(string name, Type parameter) =>
         typeof(Module1).GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic, null, new[] { parameter }, null);
 
-    /// <summary>The ddb for the managed type, and the ddc for the record type that ddb returns.</summary>
-    static IntPtr ToNative(EffectSettings s) => (IntPtr)Pointer.Unbox(Overload("ddb", s.GetType()).Invoke(null, new object[] { s }));
+    /// <summary>The ToNative for the managed type, and the ToManaged for the record type that ToNative returns.</summary>
+    static IntPtr ToNative(EffectSettings s) => (IntPtr)Pointer.Unbox(Overload("ToNative", s.GetType()).Invoke(null, new object[] { s }));
 
     static EffectSettings ToManaged(IntPtr native, Type type)
     {
-        Type record = Overload("ddb", type).ReturnType;
-        return (EffectSettings)Overload("ddc", record).Invoke(null, new object[] { native });
+        Type record = Overload("ToNative", type).ReturnType;
+        return (EffectSettings)Overload("ToManaged", record).Invoke(null, new object[] { native });
     }
 
     [Test]
@@ -350,9 +350,9 @@ public unsafe class ConversionTests
         }
 
         var edge = (EffectSettingsEdge)new Filler(0).Make(typeof(EffectSettingsEdge));
-        Assert.AreEqual(edge.SizeMaximum, Module1.ddb(edge)->SizeMaximum);
+        Assert.AreEqual(edge.SizeMaximum, Module1.ToNative(edge)->SizeMaximum);
         var shear = (EffectSettingsPerspectiveShear)new Filler(0).Make(typeof(EffectSettingsPerspectiveShear));
-        CEffectSettingsPerspectiveShear* nativeShear = Module1.ddb(shear);
+        CEffectSettingsPerspectiveShear* nativeShear = Module1.ToNative(shear);
         Assert.AreEqual((shear.PerspectiveMinimum, shear.PerspectiveMaximum), (nativeShear->PerspectiveMinimum, nativeShear->PerspectiveMaximum));
     }
 
@@ -362,7 +362,7 @@ public unsafe class ConversionTests
         foreach (Type type in EffectTypes)
         {
             var source = (EffectSettings)new Filler(0).Make(type);
-            CEffectSettings* native = Module1.ddb(source);
+            CEffectSettings* native = Module1.ToNative(source);
             Assert.AreEqual((int)source.EffectType, native->EffectType, type.Name);
             Same(source, ToManaged((IntPtr)native, type), type.Name);
         }
@@ -376,7 +376,7 @@ public unsafe class ConversionTests
     [Test]
     public void UnmatchedEffectTypeGetsTheBaseRecord()
     {
-        CEffectSettings* native = Module1.ddb(new OtherEffect { EffectType = (EffectType)77, Strength = 9 });
+        CEffectSettings* native = Module1.ToNative(new OtherEffect { EffectType = (EffectType)77, Strength = 9 });
         Assert.AreEqual(77, native->EffectType);
     }
 
@@ -390,7 +390,7 @@ public unsafe class ConversionTests
         var torn = New(new CInteropQuickEffect
         {
             Id = Str("qe.torn"), HBitmap = 0x7001, ShearX = 0.125, ShearY = 0.25, PerspectiveX = 0.5, PerspectiveY = 0.75,
-            EdgeEffectsProps = Module1.ddb(edge), ShadowEffectsProps = Module1.ddb(shadow), PageCurlEffectProps = Module1.ddb(curl),
+            EdgeEffectsProps = Module1.ToNative(edge), ShadowEffectsProps = Module1.ToNative(shadow), PageCurlEffectProps = Module1.ToNative(curl),
         });
         var plain = New(new CInteropQuickEffect { Id = Str("qe.plain"), HBitmap = 0x7002 });
         var p = (CEffectsInterop*)Module1.CreateEffectsInterop();
@@ -412,7 +412,7 @@ public unsafe class ConversionTests
     public void IndexOutsideAListRaisesInvalidArgException()
     {
         // The conversions' own checks read the very size field their loops stop at, so the checks that
-        // can fire are the accessors' (ddl serves ddc of the edge) and the menu list's operator[] (Show).
+        // can fire are the accessors' (ddl serves ToManaged of the edge) and the menu list's operator[] (Show).
         byte* list = (byte*)Module1.@new(20);
         byte* data = (byte*)Module1.@new(16);
         *(uint*)(list + 4) = (uint)data;

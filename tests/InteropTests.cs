@@ -81,7 +81,7 @@ public unsafe class InteropTests
         Got<EditorShareManager.IEditorShareManagerInterop, ShareManagerStandIn>().Answers["ShowSelectProgramOutputDialog"] =
             new SnagitCommonDotNet.ProgramOutput.ProgramOutputSettings { DisplayName = "Paint", Executable = "paint.exe", IsImageOutput = true };
         CProgramOutputSettings* r = p->Vtbl->ShowSelectProgramOutputDialog(p);
-        Assert.AreEqual(("Paint", "paint.exe", 1, 0), (Module1.bwt(&r->DisplayName), Module1.bwt(&r->Executable), (int)r->IsImageOutput, (int)r->IsVideoOutput));
+        Assert.AreEqual(("Paint", "paint.exe", 1, 0), (Module1.StringFromCString(&r->DisplayName), Module1.StringFromCString(&r->Executable), (int)r->IsImageOutput, (int)r->IsVideoOutput));
     }
 
     [Test]

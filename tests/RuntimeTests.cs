@@ -45,7 +45,7 @@ public unsafe class RuntimeTests
     {
         const string text = "Größe 150 % ✓";
         ATL.ck* s = Module1.ClrToATLString(New<ATL.ck>(), text);
-        Assert.AreEqual(text, Module1.bwt(s));
+        Assert.AreEqual(text, Module1.StringFromCString(s));
         Assert.AreEqual(text, Module1.ATLToClrString((ATL.CString*)s));
         Assert.AreEqual(text, Module1.StringFromChars(Module1.epe((ATL.gz*)s), (uint)Module1.epz((ATL.gz*)s)));
         Module1.eqb((ATL.CString*)s);
@@ -115,7 +115,7 @@ public unsafe class RuntimeTests
         Assert.AreEqual(names.Length, loaded->m_nSize);
         Assert.AreNotEqual(list->m_pData4, loaded->m_pData4);
         for (int i = 0; i < names.Length; i++)
-            Assert.AreEqual(names[i], Module1.bwt(&loaded->m_pData[i]->Name));
+            Assert.AreEqual(names[i], Module1.StringFromCString(&loaded->m_pData[i]->Name));
 
         // The quick effects gallery goes through dcc and dcq, the other pointer-list serializer.
         cq* gallery = New<cq>();
@@ -131,7 +131,7 @@ public unsafe class RuntimeTests
         Load(data, ar => Module1.dcc(loadedGallery, ar));
         Assert.AreEqual(names.Length, loadedGallery->cq8);
         for (int i = 0; i < names.Length; i++)
-            Assert.AreEqual(names[i], Module1.bwt(&(*Module1.dca(loadedGallery, i))->Id));
+            Assert.AreEqual(names[i], Module1.StringFromCString(&(*Module1.dca(loadedGallery, i))->Id));
     }
 
     [Test]
