@@ -278,16 +278,17 @@ internal partial class Module1 {
 
     /// <summary>
     /// Builds the native panel interop object in two steps, the same way a C++ new-expression does.
-    /// First raw memory of exactly sizeof(CPanelInterop) bytes is taken, then the constructor bxa
-    /// runs on that memory. The caller receives ownership of the returned pointer as IPanelInterop.
+    /// First raw memory of exactly sizeof(CPanelInterop) bytes is taken, then the constructor
+    /// ConstructPanelInterop runs on that memory. The caller receives ownership of the returned pointer as
+    /// IPanelInterop.
     /// </summary>
     internal static unsafe  IPanelInterop* CreatePanelInterop()
     {
         // The size passed here must be the size of the concrete class, not of the interface. The
         // same size is repeated in the sized delete below, and the two must always match.
         CPanelInterop* memory = (CPanelInterop*)@new((uint)sizeof(CPanelInterop));
-        // Stays false until the constructor has returned. If bxa throws, the finally block still
-        // sees false and frees the raw memory, so a failed construction does not leak the
+        // Stays false until the constructor has returned. If ConstructPanelInterop throws, the finally
+        // block still sees false and frees the raw memory, so a failed construction does not leak the
         // allocation. The exception itself still propagates to the caller.
         var constructed = false;
         CPanelInterop* result;
@@ -295,7 +296,7 @@ internal partial class Module1 {
             // If the allocation yields null, the constructor is skipped and null is returned.
             // Callers must check the result before use.
             if (memory != null) {
-                result = bxa(memory);
+                result = ConstructPanelInterop(memory);
             }
             else {
                 result = null;
@@ -319,7 +320,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// Same allocate, construct, free-on-throw sequence as CreatePanelInterop. Here the constructor
-    /// is bxl, and the concrete type is CToolsManagerInterop.
+    /// is ConstructToolsManagerInterop, and the concrete type is CToolsManagerInterop.
     /// </summary>
     internal static unsafe  IToolsManagerInterop* CreateToolsManagerInterop()
     {
@@ -328,7 +329,7 @@ internal partial class Module1 {
         CToolsManagerInterop* result;
         try {
             if (memory != null) {
-                result = bxl(memory);
+                result = ConstructToolsManagerInterop(memory);
             }
             else {
                 result = null;
@@ -345,7 +346,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same allocate, construct, free-on-throw sequence. Constructor is bxs on a
+    /// Same allocate, construct, free-on-throw sequence. Constructor is ConstructBottomPanelInterop on a
     /// CBottomPanelInterop-sized block. The result is null if allocation gave null.
     /// </summary>
     internal static unsafe  IBottomPanelInterop* CreateBottomPanelInterop()
@@ -355,7 +356,7 @@ internal partial class Module1 {
         CBottomPanelInterop* result;
         try {
             if (memory != null) {
-                result = bxs(memory);
+                result = ConstructBottomPanelInterop(memory);
             }
             else {
                 result = null;
@@ -372,7 +373,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the zoom interop, with constructor byf.
+    /// Same sequence for the zoom interop, with constructor ConstructZoomInterop.
     /// </summary>
     internal static unsafe  IZoomInterop* CreateZoomInterop()
     {
@@ -381,7 +382,7 @@ internal partial class Module1 {
         CZoomInterop* result;
         try {
             if (memory != null) {
-                result = byf(memory);
+                result = ConstructZoomInterop(memory);
             }
             else {
                 result = null;
@@ -398,7 +399,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the video playback interop, with constructor byn.
+    /// Same sequence for the video playback interop, with constructor ConstructVideoPlaybackInterop.
     /// </summary>
     internal static unsafe  IVideoPlaybackInterop* CreateVideoPlaybackInterop()
     {
@@ -407,7 +408,7 @@ internal partial class Module1 {
         CVideoPlaybackInterop* result;
         try {
             if (memory != null) {
-                result = byn(memory);
+                result = ConstructVideoPlaybackInterop(memory);
             }
             else {
                 result = null;
@@ -424,7 +425,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the share manager interop, with constructor bzm.
+    /// Same sequence for the share manager interop, with constructor ConstructEditorShareManagerInterop.
     /// </summary>
     internal static unsafe  IEditorShareManagerInterop* CreateEditorShareManagerInterop()
     {
@@ -433,7 +434,7 @@ internal partial class Module1 {
         CEditorShareManagerInterop* result;
         try {
             if (memory != null) {
-                result = bzm(memory);
+                result = ConstructEditorShareManagerInterop(memory);
             }
             else {
                 result = null;
@@ -450,7 +451,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the crop floaty, with constructor bzq.
+    /// Same sequence for the crop floaty, with constructor ConstructCropFloaty.
     /// </summary>
     internal static unsafe  ICropFloaty* CreateCropFloaty()
     {
@@ -459,7 +460,7 @@ internal partial class Module1 {
         CCropFloaty* result;
         try {
             if (memory != null) {
-                result = bzq(memory);
+                result = ConstructCropFloaty(memory);
             }
             else {
                 result = null;
@@ -476,7 +477,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the paint properties interop, with constructor bzu.
+    /// Same sequence for the paint properties interop, with constructor ConstructPaintPropertiesInterop.
     /// </summary>
     internal static unsafe  IPaintPropertiesInterop* CreatePaintPropertiesInterop()
     {
@@ -485,7 +486,7 @@ internal partial class Module1 {
         CPaintPropertiesInterop* result;
         try {
             if (memory != null) {
-                result = bzu(memory);
+                result = ConstructPaintPropertiesInterop(memory);
             }
             else {
                 result = null;
@@ -502,7 +503,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the paint control properties interop, with constructor cci.
+    /// Same sequence for the paint control properties interop, with constructor ConstructPaintControlPropertiesInterop.
     /// </summary>
     internal static unsafe  IPaintControlPropertiesInterop* CreatePaintControlPropertiesInterop()
     {
@@ -511,7 +512,7 @@ internal partial class Module1 {
         CPaintControlPropertiesInterop* result;
         try {
             if (memory != null) {
-                result = cci(memory);
+                result = ConstructPaintControlPropertiesInterop(memory);
             }
             else {
                 result = null;
@@ -528,7 +529,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the text floaty, with constructor cfc.
+    /// Same sequence for the text floaty, with constructor ConstructTextFloaty.
     /// </summary>
     internal static unsafe  ITextFloaty* CreateTextFloaty()
     {
@@ -537,7 +538,7 @@ internal partial class Module1 {
         CTextFloaty* result;
         try {
             if (memory != null) {
-                result = cfc(memory);
+                result = ConstructTextFloaty(memory);
             }
             else {
                 result = null;
@@ -554,7 +555,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the context menu interop, with constructor cfj.
+    /// Same sequence for the context menu interop, with constructor ConstructInteropContextMenu.
     /// </summary>
     internal static unsafe  IInteropContextMenu* CreateInteropContextMenu()
     {
@@ -563,7 +564,7 @@ internal partial class Module1 {
         CInteropContextMenu* result;
         try {
             if (memory != null) {
-                result = cfj(memory);
+                result = ConstructInteropContextMenu(memory);
             }
             else {
                 result = null;
@@ -580,7 +581,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the quick styles paint properties, with constructor cfn.
+    /// Same sequence for the quick styles paint properties, with constructor ConstructQuickstylesPaintProperties.
     /// </summary>
     internal static unsafe  IQuickstylesPaintProperties* CreateQuickstylesPaintProperties()
     {
@@ -589,7 +590,7 @@ internal partial class Module1 {
         CQuickstylesPaintProperties* result;
         try {
             if (memory != null) {
-                result = cfn(memory);
+                result = ConstructQuickstylesPaintProperties(memory);
             }
             else {
                 result = null;
@@ -606,7 +607,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the tool gallery manager, with constructor cid.
+    /// Same sequence for the tool gallery manager, with constructor ConstructInteropToolGalleryManager.
     /// </summary>
     internal static unsafe  IInteropToolGalleryManager* CreateInteropToolGalleryManager()
     {
@@ -615,7 +616,7 @@ internal partial class Module1 {
         CInteropToolGalleryManager* result;
         try {
             if (memory != null) {
-                result = cid(memory);
+                result = ConstructInteropToolGalleryManager(memory);
             }
             else {
                 result = null;
@@ -632,7 +633,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the theme manager interop, with constructor cii.
+    /// Same sequence for the theme manager interop, with constructor ConstructThemeManagerInterop.
     /// </summary>
     internal static unsafe  IThemeManagerInterop* CreateThemeManagerInterop()
     {
@@ -641,7 +642,7 @@ internal partial class Module1 {
         CThemeManagerInterop* result;
         try {
             if (memory != null) {
-                result = cii(memory);
+                result = ConstructThemeManagerInterop(memory);
             }
             else {
                 result = null;
@@ -658,7 +659,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the tagging interop, with constructor cin.
+    /// Same sequence for the tagging interop, with constructor ConstructTaggingInterop.
     /// </summary>
     internal static unsafe  ITaggingInterop* CreateTaggingInterop()
     {
@@ -667,7 +668,7 @@ internal partial class Module1 {
         CTaggingInterop* result;
         try {
             if (memory != null) {
-                result = cin(memory);
+                result = ConstructTaggingInterop(memory);
             }
             else {
                 result = null;
@@ -684,7 +685,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the new image dialog, with constructor cis.
+    /// Same sequence for the new image dialog, with constructor ConstructNewImageDialog.
     /// </summary>
     internal static unsafe  INewImageDialog* CreateNewImageDialog()
     {
@@ -693,7 +694,7 @@ internal partial class Module1 {
         CNewImageDialog* result;
         try {
             if (memory != null) {
-                result = cis(memory);
+                result = ConstructNewImageDialog(memory);
             }
             else {
                 result = null;
@@ -710,7 +711,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the details view, with constructor ciw.
+    /// Same sequence for the details view, with constructor ConstructDetailsView.
     /// </summary>
     internal static unsafe  IDetailsView* CreateDetailsView()
     {
@@ -719,7 +720,7 @@ internal partial class Module1 {
         CDetailsView* result;
         try {
             if (memory != null) {
-                result = ciw(memory);
+                result = ConstructDetailsView(memory);
             }
             else {
                 result = null;
@@ -736,7 +737,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the editor options interop, with constructor cjb.
+    /// Same sequence for the editor options interop, with constructor ConstructEditorOptionsInterop.
     /// </summary>
     internal static unsafe  IEditorOptionsInterop* CreateEditorOptionsInterop()
     {
@@ -745,7 +746,7 @@ internal partial class Module1 {
         CEditorOptionsInterop* result;
         try {
             if (memory != null) {
-                result = cjb(memory);
+                result = ConstructEditorOptionsInterop(memory);
             }
             else {
                 result = null;
@@ -762,7 +763,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the side panel interop, with constructor cjf.
+    /// Same sequence for the side panel interop, with constructor ConstructSidePanelInterop.
     /// </summary>
     internal static unsafe  ISidePanelInterop* CreateSidePanelInterop()
     {
@@ -771,7 +772,7 @@ internal partial class Module1 {
         CSidePanelInterop* result;
         try {
             if (memory != null) {
-                result = cjf(memory);
+                result = ConstructSidePanelInterop(memory);
             }
             else {
                 result = null;
@@ -788,7 +789,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the window command manager interop, with constructor cjq.
+    /// Same sequence for the window command manager interop, with constructor ConstructWindowCommandManagerInterop.
     /// </summary>
     internal static unsafe  IWindowCommandManagerInterop* CreateWindowCommandManagerInterop()
     {
@@ -797,7 +798,7 @@ internal partial class Module1 {
         CWindowCommandManagerInterop* result;
         try {
             if (memory != null) {
-                result = cjq(memory);
+                result = ConstructWindowCommandManagerInterop(memory);
             }
             else {
                 result = null;
@@ -814,7 +815,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the editor state manager interop, with constructor ckd.
+    /// Same sequence for the editor state manager interop, with constructor ConstructEditorStateManagerInterop.
     /// </summary>
     internal static unsafe  IEditorStateManagerInterop* CreateEditorStateManagerInterop()
     {
@@ -823,7 +824,7 @@ internal partial class Module1 {
         CEditorStateManagerInterop* result;
         try {
             if (memory != null) {
-                result = ckd(memory);
+                result = ConstructEditorStateManagerInterop(memory);
             }
             else {
                 result = null;
@@ -840,7 +841,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the translation interop, with constructor cnb.
+    /// Same sequence for the translation interop, with constructor ConstructTranslationInterop.
     /// </summary>
     internal static unsafe  ITranslationInterop* CreateTranslationInterop()
     {
@@ -849,7 +850,7 @@ internal partial class Module1 {
         CTranslationInterop* result;
         try {
             if (memory != null) {
-                result = cnb(memory);
+                result = ConstructTranslationInterop(memory);
             }
             else {
                 result = null;
@@ -866,7 +867,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the editor menu interop, with constructor cnf.
+    /// Same sequence for the editor menu interop, with constructor ConstructEditorMenuInterop.
     /// </summary>
     internal static unsafe  IEditorMenuInterop* CreateEditorMenuInterop()
     {
@@ -875,7 +876,7 @@ internal partial class Module1 {
         CEditorMenuInterop* result;
         try {
             if (memory != null) {
-                result = cnf(memory);
+                result = ConstructEditorMenuInterop(memory);
             }
             else {
                 result = null;
@@ -892,7 +893,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the top panel interop, with constructor cnm.
+    /// Same sequence for the top panel interop, with constructor ConstructTopPanelInterop.
     /// </summary>
     internal static unsafe  ITopPanelInterop* CreateTopPanelInterop()
     {
@@ -901,7 +902,7 @@ internal partial class Module1 {
         CTopPanelInterop* result;
         try {
             if (memory != null) {
-                result = cnm(memory);
+                result = ConstructTopPanelInterop(memory);
             }
             else {
                 result = null;
@@ -918,7 +919,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the effects interop, with constructor cof.
+    /// Same sequence for the effects interop, with constructor ConstructEffectsInterop.
     /// </summary>
     internal static unsafe  IEffectsInterop* CreateEffectsInterop()
     {
@@ -927,7 +928,7 @@ internal partial class Module1 {
         CEffectsInterop* result;
         try {
             if (memory != null) {
-                result = cof(memory);
+                result = ConstructEffectsInterop(memory);
             }
             else {
                 result = null;
@@ -944,7 +945,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the editor progress bar, with constructor con.
+    /// Same sequence for the editor progress bar, with constructor ConstructEditorProgressBar.
     /// </summary>
     internal static unsafe  IEditorProgressBar* CreateEditorProgressBar()
     {
@@ -953,7 +954,7 @@ internal partial class Module1 {
         CEditorProgressBar* result;
         try {
             if (memory != null) {
-                result = con(memory);
+                result = ConstructEditorProgressBar(memory);
             }
             else {
                 result = null;
@@ -970,7 +971,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the document size interop, with constructor cos.
+    /// Same sequence for the document size interop, with constructor ConstructDocumentSizeInterop.
     /// </summary>
     internal static unsafe  IDocumentSizeInterop* CreateDocumentSizeInterop()
     {
@@ -979,7 +980,7 @@ internal partial class Module1 {
         CDocumentSizeInterop* result;
         try {
             if (memory != null) {
-                result = cos(memory);
+                result = ConstructDocumentSizeInterop(memory);
             }
             else {
                 result = null;
@@ -996,7 +997,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the delete file dialog, with constructor coy.
+    /// Same sequence for the delete file dialog, with constructor ConstructDeleteFileDialog.
     /// </summary>
     internal static unsafe  IDeleteFileDialog* CreateDeleteFileDialog()
     {
@@ -1005,7 +1006,7 @@ internal partial class Module1 {
         CDeleteFileDialog* result;
         try {
             if (memory != null) {
-                result = coy(memory);
+                result = ConstructDeleteFileDialog(memory);
             }
             else {
                 result = null;
@@ -1022,7 +1023,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same sequence for the create GIF dialog, with constructor cpd.
+    /// Same sequence for the create GIF dialog, with constructor ConstructCreateGifDialog.
     /// </summary>
     internal static unsafe  ICreateGifDialog* CreateCreateGifDialog()
     {
@@ -1031,7 +1032,7 @@ internal partial class Module1 {
         CCreateGifDialog* result;
         try {
             if (memory != null) {
-                result = cpd(memory);
+                result = ConstructCreateGifDialog(memory);
             }
             else {
                 result = null;

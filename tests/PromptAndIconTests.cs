@@ -7,7 +7,7 @@ using EditorDotNet;
 using EditorInterop.Option;
 using NUnit.Framework;
 
-/// <summary>Issue 5: the overwrite prompt (edd) and the icon from a URI (edh), called as the host calls them.</summary>
+/// <summary>The overwrite prompt (edd) and the icon from a URI (edh), called as the host calls them.</summary>
 public unsafe class PromptAndIconTests
 {
     static ATL.ck* CString(string text)

@@ -38,7 +38,7 @@ public unsafe class RuntimeTests
         }
     }
 
-    // ---- Issue 2: a CString in the arena, read as the thunks read it ----
+    // ---- A CString in the arena, read as the thunks read it ----
 
     [Test]
     public void CStringInArenaIsReadByBwtATLToClrStringAndStringFromChars()
@@ -51,7 +51,7 @@ public unsafe class RuntimeTests
         Module1.eqb((ATL.CString*)s);
     }
 
-    // ---- Issue 6: lists saved and loaded again through a CArchive ----
+    // ---- Lists saved and loaded again through a CArchive ----
 
     [Test]
     public void IntListRoundTripsThroughDgq()
@@ -147,7 +147,7 @@ public unsafe class RuntimeTests
         Assert.AreEqual(CArchiveException.endOfFile, e.m_cause);
     }
 
-    // ---- Issue 6: eem and een ----
+    // ---- eem and een ----
 
     [Test]
     public void EemAlignsBlocksFrom4096BytesAndEenFreesTheRawBlock()
@@ -177,7 +177,7 @@ public unsafe class RuntimeTests
         Module1.delete(again);
     }
 
-    // ---- Issue 6: teardown at exit ----
+    // ---- Teardown at exit ----
 
     static int deletions;
     static bool deallocated;
