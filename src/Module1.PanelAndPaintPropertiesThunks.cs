@@ -6,16 +6,16 @@ using GeneratedEnums;
 internal partial class Module1
 {
     /// <summary>
-    /// Converts the native string into a managed string, using the length from epz and the
-    /// character buffer from epe. The string is built from exactly that many characters rather than
+    /// Converts the native string into a managed string, using the length from GetLength and the
+    /// character buffer from GetString. The string is built from exactly that many characters rather than
     /// by scanning for a terminator, so the reported length must match the buffer.
     /// </summary>
     internal static unsafe string StringFromCString(ck* _from_obj)
     {
         // The length goes through uint before widening to ulong, so it is never negative here. A
         // size of 0 yields an empty string.
-        ulong size = (uint)epz((gz*)(_from_obj));
-        char* buffer = epe((gz*)(_from_obj));
+        ulong size = (uint)GetLength((CSimpleStringT*)(_from_obj));
+        char* buffer = GetString((CSimpleStringT*)(_from_obj));
         // The string constructor takes an int count, so anything above Int32.MaxValue is rejected.
         // For example, 3,000,000,000 is greater than 2,147,483,647 and throws instead of wrapping
         // to a negative count.

@@ -94,8 +94,8 @@ internal partial class Module1
             {
                 buttons |= EditorDotNet.Buttons.Cancel;
             }
-            string text = ede(eqh((ATL.gz*)message));
-            string caption = ede(eqh((ATL.gz*)title));
+            string text = ede(ToPCXSTR((ATL.CSimpleStringT*)message));
+            string caption = ede(ToPCXSTR((ATL.CSimpleStringT*)title));
             EditorDotNet.VideoOverwriteMessage dialog = new EditorDotNet.VideoOverwriteMessage(caption, text, buttons);
             bool? flag = dialog.ShowDialog();
             // ShowDialog can return false or null when the window is closed without a choice. Both

@@ -1,4 +1,4 @@
-// Stands in for ATL: CString (ATL.ck, ATL.gz, ATL.CString) over arena memory, and the ATL helper types the module names.
+// Stands in for ATL: CString (ATL.ck, ATL.CSimpleStringT, ATL.CString) over arena memory, and the ATL helper types the module names.
 using System.Runtime.InteropServices;
 using System.Threading;
 
@@ -17,7 +17,7 @@ namespace ATL
 
     /// <summary>CSimpleStringT: the same 4 bytes as ck.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    public struct gz
+    public struct CSimpleStringT
     {
         public int m_pszData;
     }
@@ -109,19 +109,19 @@ internal unsafe partial class Module1
     }
 
     /// <summary>GetLength.</summary>
-    internal static int epz(ATL.gz* self)
+    internal static int GetLength(ATL.CSimpleStringT* self)
     {
         return ((int*)(uint)self->m_pszData)[-3];
     }
 
     /// <summary>GetString: the characters.</summary>
-    internal static char* epe(ATL.gz* self)
+    internal static char* GetString(ATL.CSimpleStringT* self)
     {
         return (char*)(uint)self->m_pszData;
     }
 
     /// <summary>operator PCXSTR: the characters.</summary>
-    internal static char* eqh(ATL.gz* self)
+    internal static char* ToPCXSTR(ATL.CSimpleStringT* self)
     {
         return (char*)(uint)self->m_pszData;
     }

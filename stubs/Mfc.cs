@@ -236,7 +236,7 @@ internal unsafe partial class Module1
 
     static void WriteString(CArchive* ar, ATL.CString* str)
     {
-        uint length = (uint)epz((ATL.gz*)str);
+        uint length = (uint)GetLength((ATL.CSimpleStringT*)str);
         byte tag = 0xFF;
         ushort unicode = 0xFFFE;
         eoz(ar, &tag, 1u);
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
                 eoz(ar, &length, 4u);
             }
         }
-        eoz(ar, epe((ATL.gz*)str), length * 2u);
+        eoz(ar, GetString((ATL.CSimpleStringT*)str), length * 2u);
     }
 
     static void ReadString(CArchive* ar, ATL.CString* str)
@@ -308,7 +308,7 @@ internal unsafe partial class Module1
         if (charSize == 2)
         {
             ClrToATLString((ATL.ck*)str, new string('\0', (int)length));
-            dct(ar, epe((ATL.gz*)str), length * 2u);
+            dct(ar, GetString((ATL.CSimpleStringT*)str), length * 2u);
         }
         else
         {

@@ -47,7 +47,7 @@ public unsafe class RuntimeTests
         ATL.ck* s = Module1.ClrToATLString(New<ATL.ck>(), text);
         Assert.AreEqual(text, Module1.StringFromCString(s));
         Assert.AreEqual(text, Module1.ATLToClrString((ATL.CString*)s));
-        Assert.AreEqual(text, Module1.StringFromChars(Module1.epe((ATL.gz*)s), (uint)Module1.epz((ATL.gz*)s)));
+        Assert.AreEqual(text, Module1.StringFromChars(Module1.GetString((ATL.CSimpleStringT*)s), (uint)Module1.GetLength((ATL.CSimpleStringT*)s)));
         Module1.eqb((ATL.CString*)s);
     }
 
